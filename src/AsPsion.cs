@@ -23,6 +23,10 @@ namespace DalbeRa.SagaManager
             this.cc = cc;
             this.saga = saga;
             InitializeComponent();
+            // Shows what the class already holds, as a loaded character's class does.
+            SpellsToView();
+            pointsUsed.Value = cc.PointsUsed;
+            BonusSpellPoints.Value = cc.MiscBonusPoints;
         }
 
         #endregion

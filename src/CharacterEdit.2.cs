@@ -80,8 +80,8 @@ namespace DalbeRa.SagaManager
                     }
                     SpecialAbilitiesToList();
                     // charLevel is rewritten only at the end of this branch, so this test reads
-                    // the total shown before the change.
-                    if (charLevel.Text == "1")
+                    // the total shown before the change: the first level is taken at "0".
+                    if (charLevel.Text == "0")
                     {
                         cc.HPList.Add(new HitPoints((int)cc.HitDie, Convert.ToInt32(conModAbil.Text)));
                     }
@@ -93,7 +93,7 @@ namespace DalbeRa.SagaManager
                         int i = ran.Next(1, cc.HitDie + 1);
                         cc.HPList.Add(new HitPoints(i, Convert.ToInt32(conModAbil.Text)));
                     }
-                    if (charLevel.Text == "1")
+                    if (charLevel.Text == "0")
                     {
                         int spendPoints = (cc.SkillPointModifier + Convert.ToInt32(intModAbil.Text)) * 4 + cRace.Level1ExtraSkillPoints;
                         // The Intelligence part is taken out of the total and stored on its own,
@@ -339,6 +339,7 @@ namespace DalbeRa.SagaManager
                     break;
             }
 
+            grappleSizeMod.Text = gSize.ToString();
             int m = (int)grappleMiscMod.Value;
             int total = maxBaseBonus + strength + gSize + m;
             grappleTotal.Text = total.ToString();
@@ -639,7 +640,7 @@ namespace DalbeRa.SagaManager
                 }
                 else
                 {
-                    num.Value = (decimal)(s.Ranks / 2);
+                    num.Value = (decimal)s.Ranks / 2;
                     num.Increment = 0.5M;
                 }
                 num.DecimalPlaces = 1;

@@ -253,9 +253,8 @@ namespace DalbeRa.SagaManager
             {
                 Speed speed = glItem.Tag as Speed;
                 NumericUpDown nudSpeed = glItem.SubItems[1].Control as NumericUpDown;
-                // A speed's Mode comes from the row text, and its Name is shown when the list is
-                // rebuilt.
-                speed.Mode = glItem.Text;
+                // A speed's Name comes from the row text, which is edited in place.
+                speed.Name = glItem.Text;
                 speed.Value = (int)nudSpeed.Value;
                 character.Speeds.Add(speed);
             }

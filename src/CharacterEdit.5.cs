@@ -324,18 +324,22 @@ namespace DalbeRa.SagaManager
             cRace = character.Race;
             cClasses = character.Classes;
             name.Text = character.Name;
+            // Setting a base or magic value fires the handler that also stores its misc control,
+            // which still holds the old value, so the saved misc values are kept aside first.
+            int[] misc = { character.MiscStrength, character.MiscDexterity, character.MiscConstitution, character.MiscIntelligence,
+                character.MiscWisdom, character.MiscCharisma, character.MiscFortitudeBonus, character.MiscReflexBonus, character.MiscWillBonus };
             baseStr.Value = character.BaseStrength;
             baseDex.Value = character.BaseDexterity;
             baseCon.Value = character.BaseConstitution;
             baseInt.Value = character.BaseIntelligence;
             baseWis.Value = character.BaseWisdom;
             baseCha.Value = character.BaseCharisma;
-            miscStr.Value = character.MiscStrength;
-            miscDex.Value = character.MiscDexterity;
-            miscCon.Value = character.MiscConstitution;
-            miscInt.Value = character.MiscIntelligence;
-            miscWis.Value = character.MiscWisdom;
-            miscCha.Value = character.MiscCharisma;
+            miscStr.Value = misc[0];
+            miscDex.Value = misc[1];
+            miscCon.Value = misc[2];
+            miscInt.Value = misc[3];
+            miscWis.Value = misc[4];
+            miscCha.Value = misc[5];
             align1.Text = character.Alignment1.ToString();
             align2.Text = character.Alignment2.ToString();
             currentHP.Value = character.CurrentHitPoints;
@@ -345,11 +349,11 @@ namespace DalbeRa.SagaManager
             weight.Value = character.Weight;
             money.Value = character.Money;
             fortMagicMod.Value = character.MagicFortitudeBonus;
-            fortMiscMod.Value = character.MiscFortitudeBonus;
+            fortMiscMod.Value = misc[6];
             refMagicMod.Value = character.MagicReflexBonus;
-            refMiscMod.Value = character.MiscReflexBonus;
+            refMiscMod.Value = misc[7];
             willMagicMod.Value = character.MagicWillBonus;
-            willMiscMod.Value = character.MiscWillBonus;
+            willMiscMod.Value = misc[8];
             acMiscBonus.Value = character.MiscACBonus;
             damRed.Value = character.DamageReduction;
             damRedType.Text = character.DamageReductionType;

@@ -464,6 +464,7 @@ namespace DalbeRa.SagaManager
 
     public void ShowCorrect(DockPanel mainPanel)
     {
+      this.Show(mainPanel, DockState.Document);
     }
 
     public CharacterEdit()
@@ -509,6 +510,11 @@ namespace DalbeRa.SagaManager
       this.racialIntAbil.Text = this.cRace.IntelleginceModifier.ToString();
       this.racialWisAbil.Text = this.cRace.WisdomModifier.ToString();
       this.racialChaAbil.Text = this.cRace.CharismaModifier.ToString();
+      // The race's size modifier counts toward armor class, grapple and the loads.
+      this.acSizeMod.Text = ((int) this.cRace.Size).ToString();
+      this.CalculateArmorClass();
+      this.CalculateGrapple();
+      this.CalculateLoads();
     }
 
     /// <summary>
@@ -561,7 +567,7 @@ namespace DalbeRa.SagaManager
       // The modifier is kept only as label text and parsed back here, so
       // Helper.CalulateAbilityModifier must return a string Convert.ToInt32 accepts, such as "3"
       // or "-1"; any other text throws FormatException.
-      this.UpdateMagicKeyAbility(Abilities.Strength, Convert.ToInt32(this.strModAbil.Text));
+      this.UpdateMagicKeyAbility(Abilities.STR, Convert.ToInt32(this.strModAbil.Text));
       this.CalculateLoads();
     }
 
@@ -599,7 +605,7 @@ namespace DalbeRa.SagaManager
       // because CalculateInitiative reads that label's text.
       this.CalculateArmorClass();
       this.CalculateInitiative();
-      this.UpdateMagicKeyAbility(Abilities.Dexterity, Convert.ToInt32(this.dexModAbil.Text));
+      this.UpdateMagicKeyAbility(Abilities.DEX, Convert.ToInt32(this.dexModAbil.Text));
     }
 
     private void dex_ValueChanged(object sender, EventArgs e) => this.dexterityChanged();
@@ -634,7 +640,7 @@ namespace DalbeRa.SagaManager
       this.character.MiscConstitution = (int) this.miscCon.Value;
       this.totalCon.Text = val1.ToString();
       this.conModAbil.Text = Helper.CalulateAbilityModifier(val1);
-      this.UpdateMagicKeyAbility(Abilities.Constitution, Convert.ToInt32(this.conModAbil.Text));
+      this.UpdateMagicKeyAbility(Abilities.CON, Convert.ToInt32(this.conModAbil.Text));
     }
 
     private void con_ValueChanged(object sender, EventArgs e) => this.constitutionChanged();
@@ -658,7 +664,7 @@ namespace DalbeRa.SagaManager
       this.character.MiscIntelligence = (int) this.miscInt.Value;
       this.totalInt.Text = val1.ToString();
       this.intModAbil.Text = Helper.CalulateAbilityModifier(val1);
-      this.UpdateMagicKeyAbility(Abilities.Intelligence, Convert.ToInt32(this.intModAbil.Text));
+      this.UpdateMagicKeyAbility(Abilities.INT, Convert.ToInt32(this.intModAbil.Text));
     }
 
     private void int_ValueChanged(object sender, EventArgs e) => this.intelligenceChanged();
@@ -679,7 +685,7 @@ namespace DalbeRa.SagaManager
       this.character.MiscWisdom = (int) this.miscWis.Value;
       this.totalWis.Text = val1.ToString();
       this.wisModAbil.Text = Helper.CalulateAbilityModifier(val1);
-      this.UpdateMagicKeyAbility(Abilities.Wisdom, Convert.ToInt32(this.wisModAbil.Text));
+      this.UpdateMagicKeyAbility(Abilities.WIS, Convert.ToInt32(this.wisModAbil.Text));
     }
 
     private void wis_ValueChanged(object sender, EventArgs e) => this.wisdomChanged();
@@ -703,7 +709,7 @@ namespace DalbeRa.SagaManager
       this.character.MiscCharisma = (int) this.miscCha.Value;
       this.totalCha.Text = val1.ToString();
       this.chaModAbil.Text = Helper.CalulateAbilityModifier(val1);
-      this.UpdateMagicKeyAbility(Abilities.Charisma, Convert.ToInt32(this.chaModAbil.Text));
+      this.UpdateMagicKeyAbility(Abilities.CHA, Convert.ToInt32(this.chaModAbil.Text));
     }
 
     private void cha_ValueChanged(object sender, EventArgs e) => this.charismaChanged();

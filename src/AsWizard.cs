@@ -1,0 +1,99 @@
+using System.Windows.Forms;
+using DalbeRa.d20Lib;
+
+namespace DalbeRa.SagaManager
+{
+    /// <summary>
+    /// Tab of a class that prepares spells per day; the sheet fills the figures for the class level.
+    /// </summary>
+    public partial class AsWizard : UserControl, IMagicTab
+    {
+        CharClass cc;
+        SagaCentral saga;
+
+        #region Constructors
+
+        public AsWizard()
+        {
+            InitializeComponent();
+        }
+        public AsWizard(CharClass cc, SagaCentral saga)
+        {
+            this.cc = cc;
+            this.saga = saga;
+            InitializeComponent();
+        }
+
+        #endregion
+
+        #region Properties
+        public TextBox KeyAbility
+        {
+            get { return keyAbility; }
+            set { keyAbility = value; }
+        }
+
+        public Label AbilityMod
+        {
+            get { return abilityMod; }
+            set { abilityMod = value; }
+        }
+
+        /// <summary>
+        /// The key ability modifier the sheet last gave this tab.
+        /// </summary>
+        public int KeyAbilityMod { get; set; }
+
+        public Label ZeroPerDay
+        {
+            get { return zeroPerDay; }
+            set { zeroPerDay = value; }
+        }
+        public Label FirstPerDay
+        {
+            get { return firstPerDay; }
+            set { firstPerDay = value; }
+        }
+        public Label SecondPerDay
+        {
+            get { return secondPerDay; }
+            set { secondPerDay = value; }
+        }
+        public Label ThirdPerDay
+        {
+            get { return thirdPerDay; }
+            set { thirdPerDay = value; }
+        }
+        public Label FourthPerDay
+        {
+            get { return fourthPerDay; }
+            set { fourthPerDay = value; }
+        }
+        public Label FifthPerDay
+        {
+            get { return fifthPerDay; }
+            set { fifthPerDay = value; }
+        }
+        public Label SixthPerDay
+        {
+            get { return sixthPerDay; }
+            set { sixthPerDay = value; }
+        }
+        public Label SeventhPerDay
+        {
+            get { return seventhPerDay; }
+            set { seventhPerDay = value; }
+        }
+        public Label EighthPerDay
+        {
+            get { return eighthPerDay; }
+            set { eighthPerDay = value; }
+        }
+        public Label NinthPerDay
+        {
+            get { return ninthPerDay; }
+            set { ninthPerDay = value; }
+        }
+        #endregion
+    }
+}
