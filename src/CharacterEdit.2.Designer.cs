@@ -1125,7 +1125,6 @@ namespace DalbeRa.SagaManager
             this.shieldHeld.Name = "shieldHeld";
             this.shieldHeld.Size = new System.Drawing.Size(36, 13);
             this.shieldHeld.TabIndex = 0;
-            this.shieldHeld.Tag = "null";
             this.shieldHeld.Text = "Shield";
             this.shieldHeld.TextChanged += new System.EventHandler(this.shieldHeld_TextChanged);
             // 
@@ -1205,7 +1204,6 @@ namespace DalbeRa.SagaManager
             this.armorWorn.Name = "armorWorn";
             this.armorWorn.Size = new System.Drawing.Size(34, 13);
             this.armorWorn.TabIndex = 0;
-            this.armorWorn.Tag = "null";
             this.armorWorn.Text = "Armor";
             this.armorWorn.TextChanged += new System.EventHandler(this.armorWorn_TextChanged);
             // 

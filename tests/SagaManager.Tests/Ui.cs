@@ -53,7 +53,7 @@ namespace SagaManager.Tests
             {
                 if (form.GetType().Name == "MessageBoxForm")
                 {
-                    Messages.Add(string.Join(" ", All<Label>(form).Select(l => l.Text)));
+                    Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
                     form.Close();
                 }
                 else if (answers.Count > 0)
@@ -110,9 +110,13 @@ namespace SagaManager.Tests
             ContextMenuStrip menu = owner.ContextMenuStrip;
             typeof(ContextMenuStrip).GetMethod("OnOpening", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(menu, new object[] { new System.ComponentModel.CancelEventArgs() });
-            menu.Items[item].PerformClick();
+            FindItem(menu.Items, item).PerformClick();
             Application.DoEvents();
         }
+
+        static ToolStripItem FindItem(ToolStripItemCollection items, string name) =>
+            items.Cast<ToolStripItem>().Select(i => i.Name == name ? i : i is ToolStripMenuItem m ? FindItem(m.DropDownItems, name) : null)
+                .FirstOrDefault(i => i != null);
 
         /// <summary>
         /// Raises a control's Click or DoubleClick as the user's mouse would.
