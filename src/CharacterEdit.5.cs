@@ -324,22 +324,23 @@ namespace DalbeRa.SagaManager
             cRace = character.Race;
             cClasses = character.Classes;
             name.Text = character.Name;
-            // Setting a base or magic value fires the handler that also stores its misc control,
-            // which still holds the old value, so the saved misc values are kept aside first.
-            int[] misc = { character.MiscStrength, character.MiscDexterity, character.MiscConstitution, character.MiscIntelligence,
-                character.MiscWisdom, character.MiscCharisma, character.MiscFortitudeBonus, character.MiscReflexBonus, character.MiscWillBonus };
+            // Setting an ability or save value fires a handler that also stores the controls not yet
+            // loaded, which still hold old values, so the saved misc and magic values are kept aside.
+            int[] kept = { character.MiscStrength, character.MiscDexterity, character.MiscConstitution, character.MiscIntelligence,
+                character.MiscWisdom, character.MiscCharisma, character.MiscFortitudeBonus, character.MiscReflexBonus, character.MiscWillBonus,
+                character.MagicFortitudeBonus, character.MagicReflexBonus, character.MagicWillBonus };
             baseStr.Value = character.BaseStrength;
             baseDex.Value = character.BaseDexterity;
             baseCon.Value = character.BaseConstitution;
             baseInt.Value = character.BaseIntelligence;
             baseWis.Value = character.BaseWisdom;
             baseCha.Value = character.BaseCharisma;
-            miscStr.Value = misc[0];
-            miscDex.Value = misc[1];
-            miscCon.Value = misc[2];
-            miscInt.Value = misc[3];
-            miscWis.Value = misc[4];
-            miscCha.Value = misc[5];
+            miscStr.Value = kept[0];
+            miscDex.Value = kept[1];
+            miscCon.Value = kept[2];
+            miscInt.Value = kept[3];
+            miscWis.Value = kept[4];
+            miscCha.Value = kept[5];
             align1.Text = character.Alignment1.ToString();
             align2.Text = character.Alignment2.ToString();
             currentHP.Value = character.CurrentHitPoints;
@@ -348,12 +349,12 @@ namespace DalbeRa.SagaManager
             height.Value = character.Height;
             weight.Value = character.Weight;
             money.Value = character.Money;
-            fortMagicMod.Value = character.MagicFortitudeBonus;
-            fortMiscMod.Value = misc[6];
-            refMagicMod.Value = character.MagicReflexBonus;
-            refMiscMod.Value = misc[7];
-            willMagicMod.Value = character.MagicWillBonus;
-            willMiscMod.Value = misc[8];
+            fortMagicMod.Value = kept[9];
+            fortMiscMod.Value = kept[6];
+            refMagicMod.Value = kept[10];
+            refMiscMod.Value = kept[7];
+            willMagicMod.Value = kept[11];
+            willMiscMod.Value = kept[8];
             acMiscBonus.Value = character.MiscACBonus;
             damRed.Value = character.DamageReduction;
             damRedType.Text = character.DamageReductionType;
