@@ -697,8 +697,11 @@ namespace DalbeRa.SagaManager
                     if (aCheck != null)
                     {
                         // The penalty is applied after the total above. The ValueChanged handler
-                        // is already attached, so this raises misc_ValueChanged.
+                        // is already attached, so this raises misc_ValueChanged, which stores the
+                        // shown value; the skill keeps its own misc, or each rebuild adds the
+                        // penalty again.
                         num2.Value += (decimal)aCheck.ArmorCheckPenalty;
+                        s.MiscModifier -= aCheck.ArmorCheckPenalty;
                     }
                 }
             }

@@ -101,6 +101,16 @@ namespace SagaManager.Tests
                 Menu(Carried(sheet), "equipCarriedMenuItem");
                 Assert.Equal("1", Text(sheet, "shieldMod"));
                 Assert.Equal("18", Text(sheet, "totalAC"));
+                // Rebuilding the skills shows the penalty once and keeps the skill's own misc.
+                Assert.Equal(-2M, ((NumericUpDown)List(sheet, "skillsList").Items[0].SubItems[6].Control).Value);
+                Assert.Equal(0, sheet.Obj.Skills[0].MiscModifier);
+
+                // Double-click opens armor in its own editor, and only there.
+                Select(Carried(sheet), "Buckler");
+                Raise(Carried(sheet), "DoubleClick");
+                Assert.IsType<ArmorEdit>(ui.Documents<ItemEdit>().Single());
+                Assert.True(Find<CheckBox>(ui.Documents<ArmorEdit>().Single(), "isShield").Checked);
+                Close(ui.Documents<ArmorEdit>().Single());
 
                 foreach (string name in new[] { "Ring of Protection", "Ring of Warding", "Ring of Sustenance" })
                 {

@@ -56,11 +56,20 @@ namespace SagaManager.Tests
                     Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
                     form.Close();
                 }
-                else if (answers.Count > 0)
+                else if (form.Visible && form.AcceptButton is Button accept)
                 {
-                    ComboBox name = All<ComboBox>(form).First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                    name.Text = answers.Dequeue();
-                    ((Button)form.AcceptButton).PerformClick();
+                    // A file dialog: once it is up, its name box takes the next path; one that
+                    // no test expects is cancelled.
+                    ComboBox name = All<ComboBox>(form).FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (name != null && answers.Count > 0)
+                    {
+                        name.Text = answers.Dequeue();
+                        accept.PerformClick();
+                    }
+                    else if (name != null)
+                    {
+                        form.Close();
+                    }
                 }
             }
         }
