@@ -779,6 +779,8 @@ namespace DalbeRa.SagaManager
             // 
             this.race.BackColor = System.Drawing.SystemColors.ControlLight;
             this.race.ContextMenuStrip = this.raceCMS;
+            // Mono's text box shows its own edit menu unless ContextMenu is cleared.
+            this.race.ContextMenu = null;
             this.race.Dock = System.Windows.Forms.DockStyle.Fill;
             this.race.Location = new System.Drawing.Point(3, 16);
             this.race.Name = "race";

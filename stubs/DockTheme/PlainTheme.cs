@@ -143,6 +143,11 @@ namespace DockTheme
 
             protected override void EnsureTabVisible(IDockContent content) { }
 
+            /// <summary>
+            /// A changed tab text or active content repaints the tabs.
+            /// </summary>
+            protected override void OnRefreshChanges() => Invalidate();
+
             public override GraphicsPath GetOutline(int index)
             {
                 GraphicsPath path = new GraphicsPath();
