@@ -39,10 +39,19 @@ namespace DalbeRa.SagaManager
             set { abilityMod = value; }
         }
 
+        int keyAbilityMod;
         /// <summary>
-        /// The key ability modifier the sheet last gave this tab.
+        /// The key ability modifier the sheet last gave this tab, also shown beside the key ability.
         /// </summary>
-        public int KeyAbilityMod { get; set; }
+        public int KeyAbilityMod
+        {
+            get { return keyAbilityMod; }
+            set
+            {
+                keyAbilityMod = value;
+                abilityMod.Text = value.ToString();
+            }
+        }
 
         public Label ZeroPerDay
         {
