@@ -165,8 +165,8 @@ namespace DalbeRa.SagaManager
             // 
             // ItemEdit
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            // Not scaled: the editors built on this one add their fields below after it is laid out.
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(360, 246);
             this.Controls.Add(this.nameLabel);
