@@ -2,59 +2,14 @@ namespace DalbeRa.SagaManager
 {
     partial class AsSorcerer
     {
-        /// <summary> 
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary> 
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Component Designer generated code
 
         /// <summary> 
-        /// Required method for Designer support - do not modify 
-        /// the contents of this method with the code editor.
+        /// Adds the spells known beside the spells per day that AsWizard lays out.
         /// </summary>
         private void InitializeComponent()
         {
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.keyAbility = new System.Windows.Forms.TextBox();
-            this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.abilityMod = new System.Windows.Forms.Label();
-            this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.levelLabel0 = new System.Windows.Forms.Label();
-            this.levelLabel1 = new System.Windows.Forms.Label();
-            this.levelLabel2 = new System.Windows.Forms.Label();
-            this.levelLabel3 = new System.Windows.Forms.Label();
-            this.levelLabel4 = new System.Windows.Forms.Label();
-            this.levelLabel5 = new System.Windows.Forms.Label();
-            this.levelLabel6 = new System.Windows.Forms.Label();
-            this.levelLabel7 = new System.Windows.Forms.Label();
-            this.levelLabel8 = new System.Windows.Forms.Label();
-            this.levelLabel9 = new System.Windows.Forms.Label();
-            this.headerPerDay = new System.Windows.Forms.Label();
-            this.zeroPerDay = new System.Windows.Forms.Label();
-            this.firstPerDay = new System.Windows.Forms.Label();
-            this.secondPerDay = new System.Windows.Forms.Label();
-            this.thirdPerDay = new System.Windows.Forms.Label();
-            this.fourthPerDay = new System.Windows.Forms.Label();
-            this.fifthPerDay = new System.Windows.Forms.Label();
-            this.sixthPerDay = new System.Windows.Forms.Label();
-            this.seventhPerDay = new System.Windows.Forms.Label();
-            this.eighthPerDay = new System.Windows.Forms.Label();
-            this.ninthPerDay = new System.Windows.Forms.Label();
-            this.headerKnown = new System.Windows.Forms.Label();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.zeroKnown = new System.Windows.Forms.Label();
             this.firstKnown = new System.Windows.Forms.Label();
             this.secondKnown = new System.Windows.Forms.Label();
@@ -65,368 +20,110 @@ namespace DalbeRa.SagaManager
             this.seventhKnown = new System.Windows.Forms.Label();
             this.eighthKnown = new System.Windows.Forms.Label();
             this.ninthKnown = new System.Windows.Forms.Label();
-            this.groupBox1.SuspendLayout();
-            this.groupBox2.SuspendLayout();
-            this.groupBox3.SuspendLayout();
+            this.groupBox4.SuspendLayout();
             this.SuspendLayout();
             // 
-            // groupBox1
+            // groupBox4
             // 
-            this.groupBox1.Controls.Add(this.keyAbility);
-            this.groupBox1.Location = new System.Drawing.Point(3, 3);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(100, 45);
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Key Ability";
-            // 
-            // keyAbility
-            // 
-            this.keyAbility.BackColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.keyAbility.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.keyAbility.Name = "keyAbility";
-            this.keyAbility.ReadOnly = true;
-            this.keyAbility.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // groupBox2
-            // 
-            this.groupBox2.Controls.Add(this.abilityMod);
-            this.groupBox2.Location = new System.Drawing.Point(109, 3);
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(100, 45);
-            this.groupBox2.TabStop = false;
-            this.groupBox2.Text = "Modifier";
-            // 
-            // abilityMod
-            // 
-            this.abilityMod.AutoSize = true;
-            this.abilityMod.Location = new System.Drawing.Point(40, 20);
-            this.abilityMod.Name = "abilityMod";
-            this.abilityMod.Text = "0";
-            // 
-            // groupBox3
-            // 
-            this.groupBox3.Controls.Add(this.levelLabel0);
-            this.groupBox3.Controls.Add(this.levelLabel1);
-            this.groupBox3.Controls.Add(this.levelLabel2);
-            this.groupBox3.Controls.Add(this.levelLabel3);
-            this.groupBox3.Controls.Add(this.levelLabel4);
-            this.groupBox3.Controls.Add(this.levelLabel5);
-            this.groupBox3.Controls.Add(this.levelLabel6);
-            this.groupBox3.Controls.Add(this.levelLabel7);
-            this.groupBox3.Controls.Add(this.levelLabel8);
-            this.groupBox3.Controls.Add(this.levelLabel9);
-            this.groupBox3.Controls.Add(this.headerPerDay);
-            this.groupBox3.Controls.Add(this.zeroPerDay);
-            this.groupBox3.Controls.Add(this.firstPerDay);
-            this.groupBox3.Controls.Add(this.secondPerDay);
-            this.groupBox3.Controls.Add(this.thirdPerDay);
-            this.groupBox3.Controls.Add(this.fourthPerDay);
-            this.groupBox3.Controls.Add(this.fifthPerDay);
-            this.groupBox3.Controls.Add(this.sixthPerDay);
-            this.groupBox3.Controls.Add(this.seventhPerDay);
-            this.groupBox3.Controls.Add(this.eighthPerDay);
-            this.groupBox3.Controls.Add(this.ninthPerDay);
-            this.groupBox3.Controls.Add(this.headerKnown);
-            this.groupBox3.Controls.Add(this.zeroKnown);
-            this.groupBox3.Controls.Add(this.firstKnown);
-            this.groupBox3.Controls.Add(this.secondKnown);
-            this.groupBox3.Controls.Add(this.thirdKnown);
-            this.groupBox3.Controls.Add(this.fourthKnown);
-            this.groupBox3.Controls.Add(this.fifthKnown);
-            this.groupBox3.Controls.Add(this.sixthKnown);
-            this.groupBox3.Controls.Add(this.seventhKnown);
-            this.groupBox3.Controls.Add(this.eighthKnown);
-            this.groupBox3.Controls.Add(this.ninthKnown);
-            this.groupBox3.Location = new System.Drawing.Point(3, 54);
-            this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(300, 250);
-            this.groupBox3.TabStop = false;
-            this.groupBox3.Text = "Spells";
-            // 
-            // levelLabel0
-            // 
-            this.levelLabel0.AutoSize = true;
-            this.levelLabel0.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel0.Location = new System.Drawing.Point(10, 40);
-            this.levelLabel0.Name = "levelLabel0";
-            this.levelLabel0.Text = "Level 0";
-            // 
-            // levelLabel1
-            // 
-            this.levelLabel1.AutoSize = true;
-            this.levelLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel1.Location = new System.Drawing.Point(10, 60);
-            this.levelLabel1.Name = "levelLabel1";
-            this.levelLabel1.Text = "Level 1";
-            // 
-            // levelLabel2
-            // 
-            this.levelLabel2.AutoSize = true;
-            this.levelLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel2.Location = new System.Drawing.Point(10, 80);
-            this.levelLabel2.Name = "levelLabel2";
-            this.levelLabel2.Text = "Level 2";
-            // 
-            // levelLabel3
-            // 
-            this.levelLabel3.AutoSize = true;
-            this.levelLabel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel3.Location = new System.Drawing.Point(10, 100);
-            this.levelLabel3.Name = "levelLabel3";
-            this.levelLabel3.Text = "Level 3";
-            // 
-            // levelLabel4
-            // 
-            this.levelLabel4.AutoSize = true;
-            this.levelLabel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel4.Location = new System.Drawing.Point(10, 120);
-            this.levelLabel4.Name = "levelLabel4";
-            this.levelLabel4.Text = "Level 4";
-            // 
-            // levelLabel5
-            // 
-            this.levelLabel5.AutoSize = true;
-            this.levelLabel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel5.Location = new System.Drawing.Point(10, 140);
-            this.levelLabel5.Name = "levelLabel5";
-            this.levelLabel5.Text = "Level 5";
-            // 
-            // levelLabel6
-            // 
-            this.levelLabel6.AutoSize = true;
-            this.levelLabel6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel6.Location = new System.Drawing.Point(10, 160);
-            this.levelLabel6.Name = "levelLabel6";
-            this.levelLabel6.Text = "Level 6";
-            // 
-            // levelLabel7
-            // 
-            this.levelLabel7.AutoSize = true;
-            this.levelLabel7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel7.Location = new System.Drawing.Point(10, 180);
-            this.levelLabel7.Name = "levelLabel7";
-            this.levelLabel7.Text = "Level 7";
-            // 
-            // levelLabel8
-            // 
-            this.levelLabel8.AutoSize = true;
-            this.levelLabel8.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel8.Location = new System.Drawing.Point(10, 200);
-            this.levelLabel8.Name = "levelLabel8";
-            this.levelLabel8.Text = "Level 8";
-            // 
-            // levelLabel9
-            // 
-            this.levelLabel9.AutoSize = true;
-            this.levelLabel9.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel9.Location = new System.Drawing.Point(10, 220);
-            this.levelLabel9.Name = "levelLabel9";
-            this.levelLabel9.Text = "Level 9";
-            // 
-            // headerPerDay
-            // 
-            this.headerPerDay.AutoSize = true;
-            this.headerPerDay.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.headerPerDay.Location = new System.Drawing.Point(100, 18);
-            this.headerPerDay.Name = "headerPerDay";
-            this.headerPerDay.Text = "Per Day";
-            // 
-            // zeroPerDay
-            // 
-            this.zeroPerDay.AutoSize = true;
-            this.zeroPerDay.Location = new System.Drawing.Point(110, 40);
-            this.zeroPerDay.Name = "zeroPerDay";
-            this.zeroPerDay.Text = "0";
-            // 
-            // firstPerDay
-            // 
-            this.firstPerDay.AutoSize = true;
-            this.firstPerDay.Location = new System.Drawing.Point(110, 60);
-            this.firstPerDay.Name = "firstPerDay";
-            this.firstPerDay.Text = "0";
-            // 
-            // secondPerDay
-            // 
-            this.secondPerDay.AutoSize = true;
-            this.secondPerDay.Location = new System.Drawing.Point(110, 80);
-            this.secondPerDay.Name = "secondPerDay";
-            this.secondPerDay.Text = "0";
-            // 
-            // thirdPerDay
-            // 
-            this.thirdPerDay.AutoSize = true;
-            this.thirdPerDay.Location = new System.Drawing.Point(110, 100);
-            this.thirdPerDay.Name = "thirdPerDay";
-            this.thirdPerDay.Text = "0";
-            // 
-            // fourthPerDay
-            // 
-            this.fourthPerDay.AutoSize = true;
-            this.fourthPerDay.Location = new System.Drawing.Point(110, 120);
-            this.fourthPerDay.Name = "fourthPerDay";
-            this.fourthPerDay.Text = "0";
-            // 
-            // fifthPerDay
-            // 
-            this.fifthPerDay.AutoSize = true;
-            this.fifthPerDay.Location = new System.Drawing.Point(110, 140);
-            this.fifthPerDay.Name = "fifthPerDay";
-            this.fifthPerDay.Text = "0";
-            // 
-            // sixthPerDay
-            // 
-            this.sixthPerDay.AutoSize = true;
-            this.sixthPerDay.Location = new System.Drawing.Point(110, 160);
-            this.sixthPerDay.Name = "sixthPerDay";
-            this.sixthPerDay.Text = "0";
-            // 
-            // seventhPerDay
-            // 
-            this.seventhPerDay.AutoSize = true;
-            this.seventhPerDay.Location = new System.Drawing.Point(110, 180);
-            this.seventhPerDay.Name = "seventhPerDay";
-            this.seventhPerDay.Text = "0";
-            // 
-            // eighthPerDay
-            // 
-            this.eighthPerDay.AutoSize = true;
-            this.eighthPerDay.Location = new System.Drawing.Point(110, 200);
-            this.eighthPerDay.Name = "eighthPerDay";
-            this.eighthPerDay.Text = "0";
-            // 
-            // ninthPerDay
-            // 
-            this.ninthPerDay.AutoSize = true;
-            this.ninthPerDay.Location = new System.Drawing.Point(110, 220);
-            this.ninthPerDay.Name = "ninthPerDay";
-            this.ninthPerDay.Text = "0";
-            // 
-            // headerKnown
-            // 
-            this.headerKnown.AutoSize = true;
-            this.headerKnown.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.headerKnown.Location = new System.Drawing.Point(190, 18);
-            this.headerKnown.Name = "headerKnown";
-            this.headerKnown.Text = "Known";
+            this.groupBox4.Controls.Add(this.zeroKnown);
+            this.groupBox4.Controls.Add(this.firstKnown);
+            this.groupBox4.Controls.Add(this.secondKnown);
+            this.groupBox4.Controls.Add(this.thirdKnown);
+            this.groupBox4.Controls.Add(this.fourthKnown);
+            this.groupBox4.Controls.Add(this.fifthKnown);
+            this.groupBox4.Controls.Add(this.sixthKnown);
+            this.groupBox4.Controls.Add(this.seventhKnown);
+            this.groupBox4.Controls.Add(this.eighthKnown);
+            this.groupBox4.Controls.Add(this.ninthKnown);
+            this.groupBox4.Location = new System.Drawing.Point(169, 54);
+            this.groupBox4.Name = "groupBox4";
+            this.groupBox4.Size = new System.Drawing.Size(100, 250);
+            this.groupBox4.TabStop = false;
+            this.groupBox4.Text = "Spells Known";
             // 
             // zeroKnown
             // 
             this.zeroKnown.AutoSize = true;
-            this.zeroKnown.Location = new System.Drawing.Point(200, 40);
+            this.zeroKnown.Location = new System.Drawing.Point(40, 25);
             this.zeroKnown.Name = "zeroKnown";
             this.zeroKnown.Text = "0";
             // 
             // firstKnown
             // 
             this.firstKnown.AutoSize = true;
-            this.firstKnown.Location = new System.Drawing.Point(200, 60);
+            this.firstKnown.Location = new System.Drawing.Point(40, 45);
             this.firstKnown.Name = "firstKnown";
             this.firstKnown.Text = "0";
             // 
             // secondKnown
             // 
             this.secondKnown.AutoSize = true;
-            this.secondKnown.Location = new System.Drawing.Point(200, 80);
+            this.secondKnown.Location = new System.Drawing.Point(40, 65);
             this.secondKnown.Name = "secondKnown";
             this.secondKnown.Text = "0";
             // 
             // thirdKnown
             // 
             this.thirdKnown.AutoSize = true;
-            this.thirdKnown.Location = new System.Drawing.Point(200, 100);
+            this.thirdKnown.Location = new System.Drawing.Point(40, 85);
             this.thirdKnown.Name = "thirdKnown";
             this.thirdKnown.Text = "0";
             // 
             // fourthKnown
             // 
             this.fourthKnown.AutoSize = true;
-            this.fourthKnown.Location = new System.Drawing.Point(200, 120);
+            this.fourthKnown.Location = new System.Drawing.Point(40, 105);
             this.fourthKnown.Name = "fourthKnown";
             this.fourthKnown.Text = "0";
             // 
             // fifthKnown
             // 
             this.fifthKnown.AutoSize = true;
-            this.fifthKnown.Location = new System.Drawing.Point(200, 140);
+            this.fifthKnown.Location = new System.Drawing.Point(40, 125);
             this.fifthKnown.Name = "fifthKnown";
             this.fifthKnown.Text = "0";
             // 
             // sixthKnown
             // 
             this.sixthKnown.AutoSize = true;
-            this.sixthKnown.Location = new System.Drawing.Point(200, 160);
+            this.sixthKnown.Location = new System.Drawing.Point(40, 145);
             this.sixthKnown.Name = "sixthKnown";
             this.sixthKnown.Text = "0";
             // 
             // seventhKnown
             // 
             this.seventhKnown.AutoSize = true;
-            this.seventhKnown.Location = new System.Drawing.Point(200, 180);
+            this.seventhKnown.Location = new System.Drawing.Point(40, 165);
             this.seventhKnown.Name = "seventhKnown";
             this.seventhKnown.Text = "0";
             // 
             // eighthKnown
             // 
             this.eighthKnown.AutoSize = true;
-            this.eighthKnown.Location = new System.Drawing.Point(200, 200);
+            this.eighthKnown.Location = new System.Drawing.Point(40, 185);
             this.eighthKnown.Name = "eighthKnown";
             this.eighthKnown.Text = "0";
             // 
             // ninthKnown
             // 
             this.ninthKnown.AutoSize = true;
-            this.ninthKnown.Location = new System.Drawing.Point(200, 220);
+            this.ninthKnown.Location = new System.Drawing.Point(40, 205);
             this.ninthKnown.Name = "ninthKnown";
             this.ninthKnown.Text = "0";
             // 
             // AsSorcerer
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.groupBox3);
-            this.Controls.Add(this.groupBox2);
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.groupBox4);
             this.Name = "AsSorcerer";
-            this.Size = new System.Drawing.Size(400, 320);
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
-            this.groupBox2.ResumeLayout(false);
-            this.groupBox2.PerformLayout();
-            this.groupBox3.ResumeLayout(false);
-            this.groupBox3.PerformLayout();
+            this.groupBox4.ResumeLayout(false);
+            this.groupBox4.PerformLayout();
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.TextBox keyAbility;
-        private System.Windows.Forms.GroupBox groupBox2;
-        private System.Windows.Forms.Label abilityMod;
-        private System.Windows.Forms.GroupBox groupBox3;
-        private System.Windows.Forms.Label levelLabel0;
-        private System.Windows.Forms.Label levelLabel1;
-        private System.Windows.Forms.Label levelLabel2;
-        private System.Windows.Forms.Label levelLabel3;
-        private System.Windows.Forms.Label levelLabel4;
-        private System.Windows.Forms.Label levelLabel5;
-        private System.Windows.Forms.Label levelLabel6;
-        private System.Windows.Forms.Label levelLabel7;
-        private System.Windows.Forms.Label levelLabel8;
-        private System.Windows.Forms.Label levelLabel9;
-        private System.Windows.Forms.Label headerPerDay;
-        private System.Windows.Forms.Label zeroPerDay;
-        private System.Windows.Forms.Label firstPerDay;
-        private System.Windows.Forms.Label secondPerDay;
-        private System.Windows.Forms.Label thirdPerDay;
-        private System.Windows.Forms.Label fourthPerDay;
-        private System.Windows.Forms.Label fifthPerDay;
-        private System.Windows.Forms.Label sixthPerDay;
-        private System.Windows.Forms.Label seventhPerDay;
-        private System.Windows.Forms.Label eighthPerDay;
-        private System.Windows.Forms.Label ninthPerDay;
-        private System.Windows.Forms.Label headerKnown;
+        private System.Windows.Forms.GroupBox groupBox4;
         private System.Windows.Forms.Label zeroKnown;
         private System.Windows.Forms.Label firstKnown;
         private System.Windows.Forms.Label secondKnown;

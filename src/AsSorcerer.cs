@@ -4,105 +4,25 @@ using DalbeRa.d20Lib;
 namespace DalbeRa.SagaManager
 {
     /// <summary>
-    /// Tab of a class with spells known and spells per day; the sheet fills the figures for the class level.
+    /// Tab of a class with spells known as well as spells per day; the sheet fills the figures for
+    /// the class level.
     /// </summary>
-    public partial class AsSorcerer : UserControl, IMagicTab
+    public partial class AsSorcerer : AsWizard
     {
-        CharClass cc;
-        SagaCentral saga;
-
         #region Constructors
 
         public AsSorcerer()
         {
             InitializeComponent();
         }
-        public AsSorcerer(CharClass cc, SagaCentral saga)
+        public AsSorcerer(CharClass cc, SagaCentral saga) : base(cc, saga)
         {
-            this.cc = cc;
-            this.saga = saga;
             InitializeComponent();
         }
 
         #endregion
 
         #region Properties
-        public TextBox KeyAbility
-        {
-            get { return keyAbility; }
-            set { keyAbility = value; }
-        }
-
-        public Label AbilityMod
-        {
-            get { return abilityMod; }
-            set { abilityMod = value; }
-        }
-
-        int keyAbilityMod;
-        /// <summary>
-        /// The key ability modifier the sheet last gave this tab, also shown beside the key ability.
-        /// </summary>
-        public int KeyAbilityMod
-        {
-            get { return keyAbilityMod; }
-            set
-            {
-                keyAbilityMod = value;
-                abilityMod.Text = value.ToString();
-            }
-        }
-
-        public Label ZeroPerDay
-        {
-            get { return zeroPerDay; }
-            set { zeroPerDay = value; }
-        }
-        public Label FirstPerDay
-        {
-            get { return firstPerDay; }
-            set { firstPerDay = value; }
-        }
-        public Label SecondPerDay
-        {
-            get { return secondPerDay; }
-            set { secondPerDay = value; }
-        }
-        public Label ThirdPerDay
-        {
-            get { return thirdPerDay; }
-            set { thirdPerDay = value; }
-        }
-        public Label FourthPerDay
-        {
-            get { return fourthPerDay; }
-            set { fourthPerDay = value; }
-        }
-        public Label FifthPerDay
-        {
-            get { return fifthPerDay; }
-            set { fifthPerDay = value; }
-        }
-        public Label SixthPerDay
-        {
-            get { return sixthPerDay; }
-            set { sixthPerDay = value; }
-        }
-        public Label SeventhPerDay
-        {
-            get { return seventhPerDay; }
-            set { seventhPerDay = value; }
-        }
-        public Label EighthPerDay
-        {
-            get { return eighthPerDay; }
-            set { eighthPerDay = value; }
-        }
-        public Label NinthPerDay
-        {
-            get { return ninthPerDay; }
-            set { ninthPerDay = value; }
-        }
         public Label ZeroKnown
         {
             get { return zeroKnown; }

@@ -43,7 +43,6 @@ namespace DalbeRa.SagaManager
             this.levelLabel7 = new System.Windows.Forms.Label();
             this.levelLabel8 = new System.Windows.Forms.Label();
             this.levelLabel9 = new System.Windows.Forms.Label();
-            this.headerPerDay = new System.Windows.Forms.Label();
             this.zeroPerDay = new System.Windows.Forms.Label();
             this.firstPerDay = new System.Windows.Forms.Label();
             this.secondPerDay = new System.Windows.Forms.Label();
@@ -104,7 +103,6 @@ namespace DalbeRa.SagaManager
             this.groupBox3.Controls.Add(this.levelLabel7);
             this.groupBox3.Controls.Add(this.levelLabel8);
             this.groupBox3.Controls.Add(this.levelLabel9);
-            this.groupBox3.Controls.Add(this.headerPerDay);
             this.groupBox3.Controls.Add(this.zeroPerDay);
             this.groupBox3.Controls.Add(this.firstPerDay);
             this.groupBox3.Controls.Add(this.secondPerDay);
@@ -117,15 +115,15 @@ namespace DalbeRa.SagaManager
             this.groupBox3.Controls.Add(this.ninthPerDay);
             this.groupBox3.Location = new System.Drawing.Point(3, 54);
             this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(210, 250);
+            this.groupBox3.Size = new System.Drawing.Size(160, 250);
             this.groupBox3.TabStop = false;
-            this.groupBox3.Text = "Spells";
+            this.groupBox3.Text = "Spells Per Day";
             // 
             // levelLabel0
             // 
             this.levelLabel0.AutoSize = true;
             this.levelLabel0.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel0.Location = new System.Drawing.Point(10, 40);
+            this.levelLabel0.Location = new System.Drawing.Point(10, 25);
             this.levelLabel0.Name = "levelLabel0";
             this.levelLabel0.Text = "Level 0";
             // 
@@ -133,7 +131,7 @@ namespace DalbeRa.SagaManager
             // 
             this.levelLabel1.AutoSize = true;
             this.levelLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel1.Location = new System.Drawing.Point(10, 60);
+            this.levelLabel1.Location = new System.Drawing.Point(10, 45);
             this.levelLabel1.Name = "levelLabel1";
             this.levelLabel1.Text = "Level 1";
             // 
@@ -141,7 +139,7 @@ namespace DalbeRa.SagaManager
             // 
             this.levelLabel2.AutoSize = true;
             this.levelLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel2.Location = new System.Drawing.Point(10, 80);
+            this.levelLabel2.Location = new System.Drawing.Point(10, 65);
             this.levelLabel2.Name = "levelLabel2";
             this.levelLabel2.Text = "Level 2";
             // 
@@ -149,7 +147,7 @@ namespace DalbeRa.SagaManager
             // 
             this.levelLabel3.AutoSize = true;
             this.levelLabel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel3.Location = new System.Drawing.Point(10, 100);
+            this.levelLabel3.Location = new System.Drawing.Point(10, 85);
             this.levelLabel3.Name = "levelLabel3";
             this.levelLabel3.Text = "Level 3";
             // 
@@ -157,7 +155,7 @@ namespace DalbeRa.SagaManager
             // 
             this.levelLabel4.AutoSize = true;
             this.levelLabel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel4.Location = new System.Drawing.Point(10, 120);
+            this.levelLabel4.Location = new System.Drawing.Point(10, 105);
             this.levelLabel4.Name = "levelLabel4";
             this.levelLabel4.Text = "Level 4";
             // 
@@ -165,7 +163,7 @@ namespace DalbeRa.SagaManager
             // 
             this.levelLabel5.AutoSize = true;
             this.levelLabel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel5.Location = new System.Drawing.Point(10, 140);
+            this.levelLabel5.Location = new System.Drawing.Point(10, 125);
             this.levelLabel5.Name = "levelLabel5";
             this.levelLabel5.Text = "Level 5";
             // 
@@ -173,7 +171,7 @@ namespace DalbeRa.SagaManager
             // 
             this.levelLabel6.AutoSize = true;
             this.levelLabel6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel6.Location = new System.Drawing.Point(10, 160);
+            this.levelLabel6.Location = new System.Drawing.Point(10, 145);
             this.levelLabel6.Name = "levelLabel6";
             this.levelLabel6.Text = "Level 6";
             // 
@@ -181,7 +179,7 @@ namespace DalbeRa.SagaManager
             // 
             this.levelLabel7.AutoSize = true;
             this.levelLabel7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel7.Location = new System.Drawing.Point(10, 180);
+            this.levelLabel7.Location = new System.Drawing.Point(10, 165);
             this.levelLabel7.Name = "levelLabel7";
             this.levelLabel7.Text = "Level 7";
             // 
@@ -189,7 +187,7 @@ namespace DalbeRa.SagaManager
             // 
             this.levelLabel8.AutoSize = true;
             this.levelLabel8.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel8.Location = new System.Drawing.Point(10, 200);
+            this.levelLabel8.Location = new System.Drawing.Point(10, 185);
             this.levelLabel8.Name = "levelLabel8";
             this.levelLabel8.Text = "Level 8";
             // 
@@ -197,92 +195,84 @@ namespace DalbeRa.SagaManager
             // 
             this.levelLabel9.AutoSize = true;
             this.levelLabel9.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.levelLabel9.Location = new System.Drawing.Point(10, 220);
+            this.levelLabel9.Location = new System.Drawing.Point(10, 205);
             this.levelLabel9.Name = "levelLabel9";
             this.levelLabel9.Text = "Level 9";
-            // 
-            // headerPerDay
-            // 
-            this.headerPerDay.AutoSize = true;
-            this.headerPerDay.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.headerPerDay.Location = new System.Drawing.Point(100, 18);
-            this.headerPerDay.Name = "headerPerDay";
-            this.headerPerDay.Text = "Per Day";
             // 
             // zeroPerDay
             // 
             this.zeroPerDay.AutoSize = true;
-            this.zeroPerDay.Location = new System.Drawing.Point(110, 40);
+            this.zeroPerDay.Location = new System.Drawing.Point(110, 25);
             this.zeroPerDay.Name = "zeroPerDay";
             this.zeroPerDay.Text = "0";
             // 
             // firstPerDay
             // 
             this.firstPerDay.AutoSize = true;
-            this.firstPerDay.Location = new System.Drawing.Point(110, 60);
+            this.firstPerDay.Location = new System.Drawing.Point(110, 45);
             this.firstPerDay.Name = "firstPerDay";
             this.firstPerDay.Text = "0";
             // 
             // secondPerDay
             // 
             this.secondPerDay.AutoSize = true;
-            this.secondPerDay.Location = new System.Drawing.Point(110, 80);
+            this.secondPerDay.Location = new System.Drawing.Point(110, 65);
             this.secondPerDay.Name = "secondPerDay";
             this.secondPerDay.Text = "0";
             // 
             // thirdPerDay
             // 
             this.thirdPerDay.AutoSize = true;
-            this.thirdPerDay.Location = new System.Drawing.Point(110, 100);
+            this.thirdPerDay.Location = new System.Drawing.Point(110, 85);
             this.thirdPerDay.Name = "thirdPerDay";
             this.thirdPerDay.Text = "0";
             // 
             // fourthPerDay
             // 
             this.fourthPerDay.AutoSize = true;
-            this.fourthPerDay.Location = new System.Drawing.Point(110, 120);
+            this.fourthPerDay.Location = new System.Drawing.Point(110, 105);
             this.fourthPerDay.Name = "fourthPerDay";
             this.fourthPerDay.Text = "0";
             // 
             // fifthPerDay
             // 
             this.fifthPerDay.AutoSize = true;
-            this.fifthPerDay.Location = new System.Drawing.Point(110, 140);
+            this.fifthPerDay.Location = new System.Drawing.Point(110, 125);
             this.fifthPerDay.Name = "fifthPerDay";
             this.fifthPerDay.Text = "0";
             // 
             // sixthPerDay
             // 
             this.sixthPerDay.AutoSize = true;
-            this.sixthPerDay.Location = new System.Drawing.Point(110, 160);
+            this.sixthPerDay.Location = new System.Drawing.Point(110, 145);
             this.sixthPerDay.Name = "sixthPerDay";
             this.sixthPerDay.Text = "0";
             // 
             // seventhPerDay
             // 
             this.seventhPerDay.AutoSize = true;
-            this.seventhPerDay.Location = new System.Drawing.Point(110, 180);
+            this.seventhPerDay.Location = new System.Drawing.Point(110, 165);
             this.seventhPerDay.Name = "seventhPerDay";
             this.seventhPerDay.Text = "0";
             // 
             // eighthPerDay
             // 
             this.eighthPerDay.AutoSize = true;
-            this.eighthPerDay.Location = new System.Drawing.Point(110, 200);
+            this.eighthPerDay.Location = new System.Drawing.Point(110, 185);
             this.eighthPerDay.Name = "eighthPerDay";
             this.eighthPerDay.Text = "0";
             // 
             // ninthPerDay
             // 
             this.ninthPerDay.AutoSize = true;
-            this.ninthPerDay.Location = new System.Drawing.Point(110, 220);
+            this.ninthPerDay.Location = new System.Drawing.Point(110, 205);
             this.ninthPerDay.Name = "ninthPerDay";
             this.ninthPerDay.Text = "0";
             // 
             // AsWizard
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            // Not scaled: AsSorcerer adds its spells known beside these after they are laid out.
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.groupBox1);
@@ -315,7 +305,6 @@ namespace DalbeRa.SagaManager
         private System.Windows.Forms.Label levelLabel7;
         private System.Windows.Forms.Label levelLabel8;
         private System.Windows.Forms.Label levelLabel9;
-        private System.Windows.Forms.Label headerPerDay;
         private System.Windows.Forms.Label zeroPerDay;
         private System.Windows.Forms.Label firstPerDay;
         private System.Windows.Forms.Label secondPerDay;
