@@ -118,6 +118,7 @@ namespace DalbeRa.SagaManager
                     {
                         totalLevels += c.Level;
                     }
+                    totalLevels += character.Race.LevelAdjustment;
                     charLevel.Text = totalLevels.ToString();
 
                     // Each pass removes only the newest HP and SP entries, one per event. The
@@ -131,6 +132,15 @@ namespace DalbeRa.SagaManager
                         cc.SPList.RemoveAt(cc.SPList.Count - 1);
                     }
                 }
+            CalculateLevelFigures(cc);
+        }
+
+        /// <summary>
+        /// The figures that follow the class levels once charLevel holds the new total: max ranks,
+        /// base attack, base saves, hit points, skill points and the class's magic tab.
+        /// </summary>
+        private void CalculateLevelFigures(CharClass cc)
+        {
             // Max ranks are the class levels plus 3, and cross-class ranks are half of that. A
             // float is used so the half survives: 6 levels gives 9 and 4.5.
             float total = 3;
@@ -234,8 +244,7 @@ namespace DalbeRa.SagaManager
                     AsWizard aw = new AsWizard(cc, saga);
                     aw.KeyAbility.Text = cc.KeyAbility.ToString();                    
                     aw.Name = cc.Name; //control name
-                    // Only this view receives the key modifier. AdjustMagicTab uses it for bonus
-                    // spells at levels 0 and 1.
+                    // AdjustMagicTab uses the key modifier for bonus spells at levels 0 and 1.
                     aw.KeyAbilityMod = keyAbilityMod;
                     // The page and the control inside it both take cc.Name, because AdjustMagicTab
                     // looks up both by that key.
@@ -247,6 +256,7 @@ namespace DalbeRa.SagaManager
                     AsSorcerer asr = new AsSorcerer(cc, saga);
                     asr.KeyAbility.Text = cc.KeyAbility.ToString();                    
                     asr.Name = cc.Name;
+                    asr.KeyAbilityMod = keyAbilityMod;
                     tp.Name = cc.Name;
                     tp.Controls.Add(asr);
                 }
@@ -255,6 +265,7 @@ namespace DalbeRa.SagaManager
                     AsPsion ap = new AsPsion(cc, saga);
                     ap.KeyAbility.Text = cc.KeyAbility.ToString();
                     ap.Name = cc.Name;
+                    ap.KeyAbilityMod = keyAbilityMod;
                     tp.Name = cc.Name;
                     tp.Controls.Add(ap);
                 }

@@ -18,6 +18,7 @@ namespace DalbeRa.SagaManager
                 carriedList.Items.Remove((GLItem)carriedList.SelectedItems[0]);
                 // ListToInventory runs after the row is gone, so it works from the updated list.
                 ListToInventory();
+                CalculateTotalWeight();
                 carriedList.Invalidate();
             }
         }
@@ -677,19 +678,20 @@ namespace DalbeRa.SagaManager
         {
             // Convert.ToInt32 throws if either modifier label holds text that is not a whole
             // number.
-            int tempAC = 0, shieldAC = 0, natural = character.Race.NaturalArmor, deflection = 0, profane = 0, sacred = 0, dexmod = Convert.ToInt32(acDexMod.Text), sizemod = Convert.ToInt32(acSizeMod.Text), miscmod = (int)acMiscBonus.Value;
+            int tempAC = 0, shieldAC = 0, natural = character.Race.NaturalArmor, deflection = 0, profane = 0, sacred = 0, dexmod = Convert.ToInt32(dexModAbil.Text), sizemod = Convert.ToInt32(acSizeMod.Text), miscmod = (int)acMiscBonus.Value;
             int total = 0, touch = 0, flatFoot = 0;
 
             // The carried load is refreshed here, before LoadLabel.Text is read for the Dex cap
             // below.
             CalculateCarriedLoad();
+            acDexMod.Text = dexmod.ToString();
             //Get bonus from Armor/Shields as well as max dex modifier.
             if (armorWorn.Tag is Armor)
             {
                 Armor tempArmor = (Armor)armorWorn.Tag;
                 tempAC = tempArmor.ArmorBonus;
-                // The Dex cap applies only while armor is worn. The capped value is written back
-                // to acDexMod, so later calls start from it.
+                // The Dex cap applies only while armor is worn. The capped value is shown in
+                // acDexMod; each call starts again from the Dex modifier.
                 if (dexmod > tempArmor.MaxDex)
                 {
                     dexmod = tempArmor.MaxDex;

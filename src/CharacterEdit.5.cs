@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DalbeRa.d20Lib;
 
@@ -297,6 +298,10 @@ namespace DalbeRa.SagaManager
 
         private void Save()
         {
+            // Text and values edited in a row reach the character only through these.
+            ListToSpeeds();
+            ListToSaves();
+            ListToLanguages();
             Helper.SaveToFile<Character>(character, fileName);
         }
 
@@ -365,11 +370,19 @@ namespace DalbeRa.SagaManager
             isNPC.Checked = character.NPC;
             ChallengeRating.Value = character.ChallengeRating;
             LoadRaceToForm();
+            raceDesc.Text = cRace.Description;
+            SpeedsToList();
             FeatsToList();
+            SpecialAbilitiesToList();
+            SavesToList();
+            LanguagesToList();
             SkillsToList();
             foreach (CharClass cc in character.Classes)
             {
                 NewClassAdded(cc);
+                // Character level counts the race's level adjustment, as a level gained does.
+                charLevel.Text = (character.Classes.Sum(c => c.Level) + character.Race.LevelAdjustment).ToString();
+                CalculateLevelFigures(cc);
             }
             ClassesToList();
             CalculateBAB();

@@ -543,6 +543,7 @@ namespace DalbeRa.SagaManager
       this.SavesToList();
       this.LanguagesToList();
       this.LoadRaceToForm();
+      this.WeaponsToList();
     }
 
     /// <summary>

@@ -61,6 +61,7 @@ namespace SagaManager.Tests
                 Select(Carried(sheet), "Rope");
                 Menu(Carried(sheet), "removeCarriedMenuItem");
                 Assert.Equal("Torch", sheet.Obj.Inventory.Single().Name);
+                Assert.Equal("5", Text(sheet, "totalCarried"));
             }
         }
 
@@ -146,6 +147,8 @@ namespace SagaManager.Tests
                 Assert.Equal("Armor", Text(sheet, "armorWorn"));
                 Assert.Null(sheet.Obj.Armor);
                 Assert.Equal("0", Text(sheet, "armorMod"));
+                // The Dex cap goes with the armor: shield 1, deflection 1 and Dex 4.
+                Assert.Equal("16", Text(sheet, "totalAC"));
             }
         }
 
@@ -217,6 +220,11 @@ namespace SagaManager.Tests
                 Select(Carried(sheet), "Longbow");
                 Menu(Carried(sheet), "unequipCarriedMenuItem");
                 Assert.Equal(new[] { "Longsword", "Cannon" }, attacks.Items.Select(i => i.Text));
+
+                // A new race's natural weapons come first.
+                ui.Answer(RaceFile(new Race { Name = "Lizardfolk", NaturalWeapons = { new Weapon { Name = "Claw" } } }));
+                Menu(Find<TextBox>(sheet, "race"), "changeRaceMenuItem");
+                Assert.Equal(new[] { "Claw", "Longsword", "Cannon" }, attacks.Items.Select(i => i.Text));
             }
         }
 

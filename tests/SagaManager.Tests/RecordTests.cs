@@ -65,6 +65,11 @@ namespace SagaManager.Tests
                 ui.Answer(Data("Psion.class.xml"));
                 Menu(List(sheet, "classList"), "addClassMenuItem");
                 ((NumericUpDown)List(sheet, "classList").Items[0].SubItems[1].Control).UpButton();
+                // Text and values edited in a row, which reach the character only when saved.
+                List(sheet, "speedList").Items[0].Text = "Swim";
+                ((NumericUpDown)List(sheet, "speedList").Items[0].SubItems[1].Control).Value = 20;
+                List(sheet, "saveCondList").Items[0].Text = "+2 vs fear";
+                List(sheet, "languageList").Items[0].Text = "Elven";
                 Drop(List(sheet, "skillsList"), new Skill { Name = "Hide", KeyAbility = Abilities.DEX, Ranks = 3 });
                 Drop(List(sheet, "featList"), new Feat { Name = "Dodge", Level = 1 });
                 Drop(List(sheet, "carriedList"), new Weapon { Name = "Dagger", Weight = 1, Damage1 = new Damage { NumDice = 1, NumSides = 4 } });
@@ -94,7 +99,14 @@ namespace SagaManager.Tests
                 Assert.Equal("Small", Text(loaded, "size"));
                 Assert.Equal("Psion", List(loaded, "classList").Items.Single().Text);
                 Assert.Equal(1M, ((NumericUpDown)List(loaded, "classList").Items[0].SubItems[1].Control).Value);
-                Assert.Equal(new[] { "Mind Thrust", "Force Screen" }, ((AsPsion)Find<TabControl>(loaded, "characterTab").TabPages["Psion"].Controls["Psion"]).SpellsList.Items.Select(i => i.Text));
+                AsPsion psion = (AsPsion)Find<TabControl>(loaded, "characterTab").TabPages["Psion"].Controls["Psion"];
+                Assert.Equal(new[] { "Mind Thrust", "Force Screen" }, psion.SpellsList.Items.Select(i => i.Text));
+                // The level figures are shown as the level change left them.
+                Assert.Equal(("1", "4", "2", "2"), (Text(loaded, "charLevel"), Text(loaded, "maxRanks"), Text(loaded, "maxCrossClassRanks"), psion.PointsPerDay.Text));
+                Assert.Equal(("Swim", 20), (c.Speeds[0].Name, c.Speeds[0].Value));
+                Assert.Equal(new[] { "Swim", "Keen Senses", "+2 vs fear", "Elven" },
+                    new[] { "speedList", "specAbilList", "saveCondList", "languageList" }.Select(n => List(loaded, n).Items[0].Text));
+                Assert.StartsWith("Small, quick", Text(loaded, "raceDesc"));
                 Assert.Equal("Hide", c.Skills.Single().Name);
                 Assert.Equal(new[] { "Keen Senses" }, c.SpecialAbilities.Select(s => s.Name));
                 Assert.Equal(new[] { "Dodge" }, List(loaded, "featList").Items.Select(i => i.Text));

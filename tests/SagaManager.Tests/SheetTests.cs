@@ -76,12 +76,15 @@ namespace SagaManager.Tests
                 CharacterEdit sheet = ui.NewSheet();
                 Set(sheet, "baseCon", 12);
                 Set(sheet, "baseInt", 12);
+                ui.Answer(RaceFile(new Race { Name = "Drow", LevelAdjustment = 2 }));
+                Menu(Find<TextBox>(sheet, "race"), "changeRaceMenuItem");
                 NumericUpDown level = AddClass(ui, sheet, "Fighter.class.xml");
                 Assert.Equal("Fighter", List(sheet, "classList").Items.Single().Text);
                 Assert.StartsWith("A warrior", Text(sheet, "classDesc"));
 
                 level.UpButton();
-                Assert.Equal("1", Text(sheet, "charLevel"));
+                // The race's level adjustment counts toward the character level.
+                Assert.Equal("3", Text(sheet, "charLevel"));
                 // The first level takes the full d10 plus Con 1, and (2 + Int 1) x 4 skill points.
                 Assert.Equal("11", Text(sheet, "totalHP"));
                 Assert.Equal("12", Text(sheet, "maxSkillPoints"));
@@ -91,7 +94,7 @@ namespace SagaManager.Tests
                 Assert.Contains(List(sheet, "featList").Items, i => i.Text == "Power Attack");
 
                 level.UpButton();
-                Assert.Equal("2", Text(sheet, "charLevel"));
+                Assert.Equal("4", Text(sheet, "charLevel"));
                 Assert.Equal("15", Text(sheet, "maxSkillPoints"));
                 int hp = int.Parse(Text(sheet, "totalHP"));
                 Assert.InRange(hp, 13, 22);
@@ -107,7 +110,7 @@ namespace SagaManager.Tests
                 Assert.Equal("2", Text(sheet, "refBase"));
 
                 level.DownButton();
-                Assert.Equal("6", Text(sheet, "charLevel"));
+                Assert.Equal("8", Text(sheet, "charLevel"));
                 Assert.Equal("6 / 1", Text(sheet, "baseAttack"));
                 Assert.Equal(6, sheet.Obj.Classes[0].HPList.Count);
 
@@ -150,8 +153,10 @@ namespace SagaManager.Tests
             using (Ui ui = new Ui())
             {
                 CharacterEdit sheet = ui.NewSheet();
+                Set(sheet, "baseCha", 16);
                 NumericUpDown level = AddClass(ui, sheet, "Sorcerer.class.xml");
                 AsSorcerer tab = (AsSorcerer)Find<TabControl>(sheet, "characterTab").TabPages["Sorcerer"].Controls["Sorcerer"];
+                Assert.Equal("3", tab.AbilityMod.Text);
                 level.Value = 4;
                 Assert.Equal("6", tab.ZeroKnown.Text);
                 Assert.Equal("3", tab.FirstKnown.Text);
@@ -179,9 +184,11 @@ namespace SagaManager.Tests
                 Assert.Equal("2", tab.MaxLevel.Text);
                 Assert.Equal("7", tab.NumberKnown.Text);
 
-                Set(sheet, "baseInt", 16);
                 Select(tab.SpellsList, "Mind Thrust");
                 Raise(tab.SpellsList, "Click");
+                // The tab starts with the Int modifier it was added with.
+                Assert.Equal("13", Text(tab, "DCTotal"));
+                Set(sheet, "baseInt", 16);
                 Assert.Equal("14", Text(tab, "DCTotal"));
                 Set(tab, "miscSaveMod", 1);
                 Assert.Equal("15", Text(tab, "DCTotal"));

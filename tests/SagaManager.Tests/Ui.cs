@@ -39,6 +39,16 @@ namespace SagaManager.Tests
         public static string TempFile() => Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
 
         /// <summary>
+        /// Writes a race file for the race box's Change menu to open.
+        /// </summary>
+        public static string RaceFile(DalbeRa.d20Lib.Race race)
+        {
+            string file = TempFile();
+            DalbeRa.d20Lib.Helper.SaveToFile(race, file);
+            return file;
+        }
+
+        /// <summary>
         /// The next file dialog gets this path typed in and confirmed.
         /// </summary>
         public Ui Answer(string path)
