@@ -56,6 +56,7 @@ namespace DalbeRa.SagaManager
                 // removal branch.
                 if (cc.Level < Convert.ToInt32(num.Value))
                 {
+                    int levelsBefore = character.Classes.Sum(c => c.Level);
                     cc.Level = (int)num.Value;
 
                     int totalLevels = 0;
@@ -79,9 +80,9 @@ namespace DalbeRa.SagaManager
                         }
                     }
                     SpecialAbilitiesToList();
-                    // charLevel is rewritten only at the end of this branch, so this test reads
-                    // the total shown before the change: the first level is taken at "0".
-                    if (charLevel.Text == "0")
+                    // The first level is the one taken when no class level stood before it; the
+                    // shown total also counts the race's level adjustment.
+                    if (levelsBefore == 0)
                     {
                         cc.HPList.Add(new HitPoints((int)cc.HitDie, Convert.ToInt32(conModAbil.Text)));
                     }
@@ -93,7 +94,7 @@ namespace DalbeRa.SagaManager
                         int i = ran.Next(1, cc.HitDie + 1);
                         cc.HPList.Add(new HitPoints(i, Convert.ToInt32(conModAbil.Text)));
                     }
-                    if (charLevel.Text == "0")
+                    if (levelsBefore == 0)
                     {
                         int spendPoints = (cc.SkillPointModifier + Convert.ToInt32(intModAbil.Text)) * 4 + cRace.Level1ExtraSkillPoints;
                         // The Intelligence part is taken out of the total and stored on its own,
@@ -596,6 +597,8 @@ namespace DalbeRa.SagaManager
         {
             if (classList.SelectedItems.Count > 0)
             {
+                // The class's magic tab goes with it; AdjustMagicTab finds tabs by the class's name.
+                characterTab.TabPages.RemoveByKey(((CharClass)classList.SelectedItems[0].Tag).Name);
                 classList.Items.Remove(classList.SelectedItems[0]);
                 ListToClasses();
                 classList.Invalidate();
@@ -612,7 +615,9 @@ namespace DalbeRa.SagaManager
                     total += c.Level;
                     classDesc.Text += c.Description;
                 }
-                charLevel.Text = total.ToString();
+                charLevel.Text = (total + character.Race.LevelAdjustment).ToString();
+                maxRanks.Text = (total + 3f).ToString();
+                maxCrossClassRanks.Text = Convert.ToString((total + 3f) / 2);
             }
         }
 

@@ -313,7 +313,12 @@ namespace DalbeRa.SagaManager
             if (result == DialogResult.OK)
             {
                 fileName = op.FileName;
-                // The loaded file becomes fileName, so the next save writes back to it.
+                // The loaded file becomes fileName, so the next save writes back to it. The old
+                // classes' magic tabs go first, as the loaded classes bring their own.
+                foreach (CharClass cc in character.Classes)
+                {
+                    characterTab.TabPages.RemoveByKey(cc.Name);
+                }
                 character = Helper.LoadFromFile<Character>(character, fileName);
                 LoadCharacterToForm();
             }
@@ -377,11 +382,12 @@ namespace DalbeRa.SagaManager
             SavesToList();
             LanguagesToList();
             SkillsToList();
+            pointsUsed.Text = character.Skills.Sum(s => s.Ranks).ToString();
+            // Character level counts the race's level adjustment, as a level gained does.
+            charLevel.Text = (character.Classes.Sum(c => c.Level) + character.Race.LevelAdjustment).ToString();
             foreach (CharClass cc in character.Classes)
             {
                 NewClassAdded(cc);
-                // Character level counts the race's level adjustment, as a level gained does.
-                charLevel.Text = (character.Classes.Sum(c => c.Level) + character.Race.LevelAdjustment).ToString();
                 CalculateLevelFigures(cc);
             }
             ClassesToList();

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 using GlacialComponents.Controls;
@@ -535,6 +536,7 @@ namespace DalbeRa.SagaManager
       this.character.SaveConditions.AddRange((IEnumerable<string>) this.cRace.SavingThrowModifiers);
       this.character.Languages.AddRange((IEnumerable<string>) this.cRace.Languages);
       this.raceDesc.Text = this.cRace.Description;
+      this.charLevel.Text = (this.character.Classes.Sum(c => c.Level) + this.cRace.LevelAdjustment).ToString();
       // The lists are refreshed only after all the AddRange calls, so each one shows both the
       // character's existing entries and the race's.
       this.SpeedsToList();

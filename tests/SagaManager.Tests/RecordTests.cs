@@ -102,7 +102,8 @@ namespace SagaManager.Tests
                 AsPsion psion = (AsPsion)Find<TabControl>(loaded, "characterTab").TabPages["Psion"].Controls["Psion"];
                 Assert.Equal(new[] { "Mind Thrust", "Force Screen" }, psion.SpellsList.Items.Select(i => i.Text));
                 // The level figures are shown as the level change left them.
-                Assert.Equal(("1", "4", "2", "2"), (Text(loaded, "charLevel"), Text(loaded, "maxRanks"), Text(loaded, "maxCrossClassRanks"), psion.PointsPerDay.Text));
+                Assert.Equal(("1", "4", "2", "2", "3"), (Text(loaded, "charLevel"), Text(loaded, "maxRanks"),
+                    Text(loaded, "maxCrossClassRanks"), psion.PointsPerDay.Text, Text(Find<TabPage>(loaded, "skillsPage"), "pointsUsed")));
                 Assert.Equal(("Swim", 20), (c.Speeds[0].Name, c.Speeds[0].Value));
                 Assert.Equal(new[] { "Swim", "Keen Senses", "+2 vs fear", "Elven" },
                     new[] { "speedList", "specAbilList", "saveCondList", "languageList" }.Select(n => List(loaded, n).Items[0].Text));
@@ -113,6 +114,13 @@ namespace SagaManager.Tests
                 Assert.Equal(new[] { "Dagger", "Padded", "Cloak" }, List(loaded, "carriedList").Items.Select(i => i.Text));
                 Assert.Equal(4, ((Weapon)c.Inventory[0]).Damage1.NumSides);
                 Assert.Equal(ItemWorn.Shoulders, ((MagicItem)c.Inventory[2]).WhereWorn);
+
+                // Loaded again, the sheet keeps one tab for the class, and that tab is filled.
+                ui.Answer(file);
+                Find<Button>(loaded, "loadCharacterBtn").PerformClick();
+                TabControl tabs = Find<TabControl>(loaded, "characterTab");
+                Assert.Single(tabs.TabPages.Cast<TabPage>(), p => p.Name == "Psion");
+                Assert.Equal("2", ((AsPsion)tabs.TabPages["Psion"].Controls["Psion"]).PointsPerDay.Text);
             }
         }
     }

@@ -76,15 +76,19 @@ namespace SagaManager.Tests
                 CharacterEdit sheet = ui.NewSheet();
                 Set(sheet, "baseCon", 12);
                 Set(sheet, "baseInt", 12);
-                ui.Answer(RaceFile(new Race { Name = "Drow", LevelAdjustment = 2 }));
-                Menu(Find<TextBox>(sheet, "race"), "changeRaceMenuItem");
                 NumericUpDown level = AddClass(ui, sheet, "Fighter.class.xml");
                 Assert.Equal("Fighter", List(sheet, "classList").Items.Single().Text);
                 Assert.StartsWith("A warrior", Text(sheet, "classDesc"));
 
                 level.UpButton();
-                // The race's level adjustment counts toward the character level.
+                // The race's level adjustment counts toward the character level, also when the
+                // race is chosen after the first level.
+                ui.Answer(RaceFile(new Race { Name = "Drow", LevelAdjustment = 2 }));
+                Menu(Find<TextBox>(sheet, "race"), "changeRaceMenuItem");
                 Assert.Equal("3", Text(sheet, "charLevel"));
+                // Lowered to 0 and raised again, it is the first level once more.
+                level.DownButton();
+                level.UpButton();
                 // The first level takes the full d10 plus Con 1, and (2 + Int 1) x 4 skill points.
                 Assert.Equal("11", Text(sheet, "totalHP"));
                 Assert.Equal("12", Text(sheet, "maxSkillPoints"));
@@ -114,10 +118,16 @@ namespace SagaManager.Tests
                 Assert.Equal("6 / 1", Text(sheet, "baseAttack"));
                 Assert.Equal(6, sheet.Obj.Classes[0].HPList.Count);
 
+                AddClass(ui, sheet, "Wizard.class.xml").UpButton();
+                Assert.Equal("9", Text(sheet, "charLevel"));
+                Select(List(sheet, "classList"), "Wizard");
+                Menu(List(sheet, "classList"), "removeClassMenuItem");
+                Assert.Equal(("8", "9", "4.5"), (Text(sheet, "charLevel"), Text(sheet, "maxRanks"), Text(sheet, "maxCrossClassRanks")));
+
                 Select(List(sheet, "classList"), "Fighter");
                 Menu(List(sheet, "classList"), "removeClassMenuItem");
                 Assert.Empty(sheet.Obj.Classes);
-                Assert.Equal("0", Text(sheet, "charLevel"));
+                Assert.Equal("2", Text(sheet, "charLevel"));
                 Assert.Equal("0", Text(sheet, "baseAttack"));
                 Assert.Equal("0", Text(sheet, "totalHP"));
             }
@@ -137,6 +147,17 @@ namespace SagaManager.Tests
                 level.Value = 1;
                 Assert.Equal("3", tab.ZeroPerDay.Text);
                 Assert.Equal("2", tab.FirstPerDay.Text);
+
+                // A removed class takes its tab along; added again, it has one tab that follows it.
+                TabControl tabs = Find<TabControl>(sheet, "characterTab");
+                Select(List(sheet, "classList"), "Wizard");
+                Menu(List(sheet, "classList"), "removeClassMenuItem");
+                Assert.Null(tabs.TabPages["Wizard"]);
+                level = AddClass(ui, sheet, "Wizard.class.xml");
+                level.Value = 1;
+                Assert.Single(tabs.TabPages.Cast<TabPage>(), p => p.Name == "Wizard");
+                tab = (AsWizard)tabs.TabPages["Wizard"].Controls["Wizard"];
+                Assert.Equal(("3", "2"), (tab.ZeroPerDay.Text, tab.FirstPerDay.Text));
 
                 Set(sheet, "baseInt", 20);
                 Assert.Equal("5", tab.AbilityMod.Text);
