@@ -155,7 +155,7 @@ namespace DalbeRa.SagaManager
         }
         private void spellsList_ItemDrag(object sender, ItemDragEventArgs e)
         {
-            TreeNode tn = e.Item as TreeNode;
+            GlacialComponents.Controls.GLItem tn = e.Item as GlacialComponents.Controls.GLItem;
             Spell s = (Spell)tn.Tag;
             this.DoDragDrop(s, DragDropEffects.All);
         }

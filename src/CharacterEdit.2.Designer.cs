@@ -1554,7 +1554,7 @@ namespace DalbeRa.SagaManager
             // groupBox54
             // 
             this.groupBox54.Controls.Add(this.weapEffort);
-            this.groupBox54.Location = new System.Drawing.Point(606, 103);
+            this.groupBox54.Location = new System.Drawing.Point(496, 103);
             this.groupBox54.Name = "groupBox54";
             this.groupBox54.Size = new System.Drawing.Size(71, 40);
             this.groupBox54.TabIndex = 37;

@@ -23,6 +23,7 @@ namespace DalbeRa.SagaManager
         private void ClassesToList()
         {
             classList.Items.Clear();
+            classDesc.Text = "";
             foreach (CharClass cc in character.Classes)
             {
                 GLItem item = classList.Items.Add(cc.Name);
@@ -564,23 +565,24 @@ namespace DalbeRa.SagaManager
         {
             //let's show an openFileDialog and take in the file
             OpenFileDialog ofd = new OpenFileDialog();
-            // The dialog result is not checked. After a cancel, FileName is empty, so the
-            // FileStream constructor throws and the catch below handles it.
-            ofd.ShowDialog();
+            // A cancelled dialog adds nothing.
+            if (ofd.ShowDialog() != DialogResult.OK) return;
             try
             {
-                FileStream fs = new FileStream(ofd.FileName, FileMode.Open);
-                XmlSerializer x = new XmlSerializer(typeof(CharClass));
-                CharClass cc = (CharClass)x.Deserialize(fs);
-                fs.Close();
+                CharClass cc;
+                using (FileStream fs = new FileStream(ofd.FileName, FileMode.Open))
+                {
+                    XmlSerializer x = new XmlSerializer(typeof(CharClass));
+                    cc = (CharClass)x.Deserialize(fs);
+                }
                 
                 if (cc.SpellsKnown.Count > 20)
                 {
-                    cc.SpellsKnown.RemoveRange(0, 20);
+                    cc.SpellsKnown.RemoveRange(20, cc.SpellsKnown.Count - 20);
                 }
                 if (cc.SpellsPerDay.Count > 20)
                 {
-                    cc.SpellsPerDay.RemoveRange(0, 20);
+                    cc.SpellsPerDay.RemoveRange(20, cc.SpellsPerDay.Count - 20);
                 }
                 
                 cClasses.Add(cc);

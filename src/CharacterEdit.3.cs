@@ -100,17 +100,17 @@ namespace DalbeRa.SagaManager
 
             if (Convert.ToInt32(pointsUsed.Text) > Convert.ToInt32(maxSkillPoints.Text))
             {
-                // The label is set to the cap, but the rank reduction below raises ValueChanged
-                // again and recomputes pointsUsed from the stored ranks.
+                // The label is set to the cap, but the rank's step back below, no lower than
+                // none, raises ValueChanged again and recomputes pointsUsed from the stored ranks.
                 pointsUsed.Text = maxSkillPoints.Text;
 
                 if (s.ClassSkill)
                 {
-                    rankNud.Value -= Convert.ToDecimal(maxRanks.Text);
+                    rankNud.Value = Math.Max(rankNud.Minimum, rankNud.Value - 1);
                 }
                 else
                 {
-                    rankNud.Value -= Convert.ToDecimal(maxCrossClassRanks.Text);
+                    rankNud.Value = Math.Max(rankNud.Minimum, rankNud.Value - 0.5M);
                 }
             }
 
@@ -654,7 +654,6 @@ namespace DalbeRa.SagaManager
 
             foreach ( MagicItem magItem in character.Protective )
             {
-                MessageBox.Show(character.Protective.Count.ToString());
                 GLItem glItem = protectiveList.Items.Add(magItem.Name);
                 glItem.Tag = magItem;
                 glItem.SubItems[1].Text = magItem.ArmorClassBonus.ToString();

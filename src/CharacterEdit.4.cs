@@ -315,8 +315,8 @@ namespace DalbeRa.SagaManager
                     character.Weapons.Add(tempWpn);
                     WeaponsToList();
                 }
-                // Sub-item 4 is the row's equipped check box.
-                tempItem.SubItems[4].Checked = true;
+                // Sub-item 4 is the row's equipped check box; a refused item stays unticked.
+                tempItem.SubItems[4].Checked = ((Item)tempItem.Tag).Equiped;
             }
         }
       
@@ -839,21 +839,22 @@ namespace DalbeRa.SagaManager
         private void changeRaceMenuItem_Click(object sender, EventArgs e)
         {
             OpenFileDialog dlg = new OpenFileDialog();
-            dlg.ShowDialog();
+            if (dlg.ShowDialog() != DialogResult.OK) return;
             try
             {
-                System.IO.FileStream fs = new System.IO.FileStream(dlg.FileName, System.IO.FileMode.Open);
-                System.Xml.Serialization.XmlSerializer xs = new System.Xml.Serialization.XmlSerializer(typeof(Race));
-                System.Xml.XmlReaderSettings settings = new System.Xml.XmlReaderSettings();
-                // DTD processing is prohibited and the resolver is null, so a race file cannot
-                // pull in external entities or documents.
-                settings.DtdProcessing = System.Xml.DtdProcessing.Prohibit;
-                settings.XmlResolver = null;
-                System.Xml.XmlReader reader = System.Xml.XmlReader.Create(fs, settings);
-                // If parsing fails, cRace is left unchanged and the error is shown with the file
-                // name. LoadRaceToCharacter runs only after a successful parse.
-                cRace = (Race)xs.Deserialize(reader);
-                fs.Close();
+                using (System.IO.FileStream fs = new System.IO.FileStream(dlg.FileName, System.IO.FileMode.Open))
+                {
+                    System.Xml.Serialization.XmlSerializer xs = new System.Xml.Serialization.XmlSerializer(typeof(Race));
+                    System.Xml.XmlReaderSettings settings = new System.Xml.XmlReaderSettings();
+                    // DTD processing is prohibited and the resolver is null, so a race file cannot
+                    // pull in external entities or documents.
+                    settings.DtdProcessing = System.Xml.DtdProcessing.Prohibit;
+                    settings.XmlResolver = null;
+                    System.Xml.XmlReader reader = System.Xml.XmlReader.Create(fs, settings);
+                    // If parsing fails, cRace is left unchanged and the error is shown with the
+                    // file name. LoadRaceToCharacter runs only after a successful parse.
+                    cRace = (Race)xs.Deserialize(reader);
+                }
                 LoadRaceToCharacter();
             }
             catch (Exception ex)

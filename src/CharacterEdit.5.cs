@@ -83,9 +83,12 @@ namespace DalbeRa.SagaManager
 
         private void weapMiscBonus_ValueChanged(object sender, EventArgs e)
         {
-            // Relies on FillWeaponInfo having placed the weapon in Tag.
+            // FillWeaponInfo places the weapon in Tag; before any weapon is shown there is none.
             Weapon curWeap = weapMiscBonus.Tag as Weapon;
-            curWeap.MiscBonus = (int)weapMiscBonus.Value;
+            if (curWeap != null)
+            {
+                curWeap.MiscBonus = (int)weapMiscBonus.Value;
+            }
             CalculateWeaponAttackBonus();
         }
 
@@ -563,23 +566,23 @@ namespace DalbeRa.SagaManager
 
         private void skillsCMS_Opening(object sender, CancelEventArgs e)
         {
-            editSkillMenuItem.Visible = skillsList.SelectedItems != null;
-            removeSkillMenuItem.Visible = skillsList.SelectedItems != null;
-            copySkillToolStripMenuItem.Visible = skillsList.SelectedItems != null;
+            editSkillMenuItem.Visible = skillsList.SelectedItems.Count > 0;
+            removeSkillMenuItem.Visible = skillsList.SelectedItems.Count > 0;
+            copySkillToolStripMenuItem.Visible = skillsList.SelectedItems.Count > 0;
         }
 
         private void featCMS_Opening(object sender, CancelEventArgs e)
         {
-            editFeatMenuItem.Visible = featList.SelectedItems != null;
-            removeFeatMenuItem.Visible = featList.SelectedItems != null;
-            copySkillToolStripMenuItem.Visible = featList.SelectedItems != null; 
+            editFeatMenuItem.Visible = featList.SelectedItems.Count > 0;
+            removeFeatMenuItem.Visible = featList.SelectedItems.Count > 0;
+            copyFeatToolStripMenuItem.Visible = featList.SelectedItems.Count > 0; 
         }
 
         private void specAbilCMS_Opening(object sender, CancelEventArgs e)
         {
-            editSpecAbilMenuItem.Visible = specAbilList.SelectedItems != null;
-            removeSpecAbilMenuItem.Visible = specAbilList.SelectedItems != null;
-            copySpecAbilToolStripMenuItem.Visible = specAbilList.SelectedItems != null;
+            editSpecAbilMenuItem.Visible = specAbilList.SelectedItems.Count > 0;
+            removeSpecAbilMenuItem.Visible = specAbilList.SelectedItems.Count > 0;
+            copySpecAbilToolStripMenuItem.Visible = specAbilList.SelectedItems.Count > 0;
         }
 
         private void isNPC_CheckedChanged(object sender, EventArgs e)

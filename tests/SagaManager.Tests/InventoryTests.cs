@@ -130,7 +130,8 @@ namespace SagaManager.Tests
                 }
                 Assert.Equal("Ring of Protection", Text(sheet, "magicRing1"));
                 Assert.Equal("Ring of Warding", Text(sheet, "magicRing2"));
-                Assert.Contains("You already have 2 Rings Equipped.", ui.Messages);
+                Assert.Equal(new[] { "You already have 2 Rings Equipped." }, ui.Messages);
+                Assert.False(Row(Carried(sheet), "Ring of Sustenance").SubItems[4].Checked);
                 Assert.False(sheet.Obj.Inventory.OfType<MagicItem>().Single(m => m.Name == "Ring of Sustenance").Equiped);
                 // The best deflection bonus counts.
                 Assert.Equal("2", Text(sheet, "deflectionMod"));
@@ -199,6 +200,9 @@ namespace SagaManager.Tests
                 }
                 GlacialList attacks = List(sheet, "attackList");
                 Assert.Equal(new[] { "Longsword", "Longbow", "Cannon" }, attacks.Items.Select(i => i.Text));
+                // With no weapon selected the misc box changes nothing.
+                Set(sheet, "weapMiscBonus", 2);
+                Assert.False(Find<Control>(sheet, "weapEffort").Parent.Bounds.IntersectsWith(Find<Control>(sheet, "rangeIncr").Parent.Bounds));
 
                 Select(attacks, "Longsword");
                 Assert.Equal("1 d 8", Text(sheet, "weapDamage1"));

@@ -88,6 +88,14 @@ namespace SagaManager.Tests
 
                 Drop(List(sheet, "skillsList"), new Skill { Name = "Swim", KeyAbility = Abilities.STR });
                 Assert.Equal("2", SkillRow(sheet, "Swim").SubItems[5].Text);
+                // Past the 8 skill points (the pasted copy spent 3 more) a rank steps back one
+                // step at a time, and no lower than none.
+                Ranks(SkillRow(sheet, "Swim")).Value = 1;
+                Assert.Equal(0M, Ranks(SkillRow(sheet, "Swim")).Value);
+                List(sheet, "skillsList").Items.Last(i => i.SubItems[1].Text == "Stealth").Selected = true;
+                Menu(List(sheet, "skillsList"), "removeSkillMenuItem");
+                Ranks(SkillRow(sheet, "Swim")).Value = 2;
+                Assert.Equal((1M, "8"), (Ranks(SkillRow(sheet, "Swim")).Value, Text(sheet, "pointsUsed")));
 
                 SkillRow(sheet, "Swim").Selected = true;
                 Menu(List(sheet, "skillsList"), "removeSkillMenuItem");

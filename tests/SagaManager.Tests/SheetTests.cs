@@ -120,6 +120,7 @@ namespace SagaManager.Tests
 
                 AddClass(ui, sheet, "Wizard.class.xml").UpButton();
                 Assert.Equal("9", Text(sheet, "charLevel"));
+                Assert.Equal(string.Concat(sheet.Obj.Classes.Select(c => c.Description)), Text(sheet, "classDesc"));
                 Select(List(sheet, "classList"), "Wizard");
                 Menu(List(sheet, "classList"), "removeClassMenuItem");
                 Assert.Equal(("8", "9", "4.5"), (Text(sheet, "charLevel"), Text(sheet, "maxRanks"), Text(sheet, "maxCrossClassRanks")));
@@ -153,7 +154,12 @@ namespace SagaManager.Tests
                 Select(List(sheet, "classList"), "Wizard");
                 Menu(List(sheet, "classList"), "removeClassMenuItem");
                 Assert.Null(tabs.TabPages["Wizard"]);
-                level = AddClass(ui, sheet, "Wizard.class.xml");
+                // A spell table longer than 20 rows keeps its first 20.
+                CharClass longer = Helper.LoadFromFile(new CharClass(), Data("Wizard.class.xml"));
+                longer.SpellsPerDay.AddRange(Enumerable.Repeat(new SpellLevels { ZeroLevel = 9 }, 3));
+                string file = TempFile();
+                Helper.SaveToFile(longer, file);
+                level = AddClass(ui, sheet, file);
                 level.Value = 1;
                 Assert.Single(tabs.TabPages.Cast<TabPage>(), p => p.Name == "Wizard");
                 tab = (AsWizard)tabs.TabPages["Wizard"].Controls["Wizard"];
