@@ -202,6 +202,7 @@ namespace SagaManager.Tests
                 Assert.Equal(new[] { "Longsword", "Longbow", "Cannon" }, attacks.Items.Select(i => i.Text));
                 // With no weapon selected the misc box changes nothing.
                 Set(sheet, "weapMiscBonus", 2);
+                // The Effort box stands clear of Range Increment.
                 Assert.False(Find<Control>(sheet, "weapEffort").Parent.Bounds.IntersectsWith(Find<Control>(sheet, "rangeIncr").Parent.Bounds));
 
                 Select(attacks, "Longsword");
