@@ -96,6 +96,9 @@ namespace SagaManager.Tests
                 Menu(List(sheet, "skillsList"), "removeSkillMenuItem");
                 Ranks(SkillRow(sheet, "Swim")).Value = 2;
                 Assert.Equal((1M, "8"), (Ranks(SkillRow(sheet, "Swim")).Value, Text(sheet, "pointsUsed")));
+                // A cross-class rank steps back half a rank.
+                Ranks(SkillRow(sheet, "Stealth")).Value = 2;
+                Assert.Equal(1.5M, Ranks(SkillRow(sheet, "Stealth")).Value);
 
                 SkillRow(sheet, "Swim").Selected = true;
                 Menu(List(sheet, "skillsList"), "removeSkillMenuItem");
