@@ -1291,9 +1291,9 @@ namespace DalbeRa.SagaManager
             this.addSpeedMenuItem,
             this.removeSpeedMenuItem});
             this.speedsCMS.Name = "speedsCMS";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeStatsDefensePages();
+            this.InitializeAttackToMiscPages();
+            this.InitializeSummary();
         }
     }
 }

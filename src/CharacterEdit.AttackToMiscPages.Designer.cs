@@ -17,7 +17,7 @@ namespace DalbeRa.SagaManager
         /// <summary>
         /// Weapon flag checkboxes set AutoCheck false, so user clicks never toggle them.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeAttackToMiscPages()
         {
             GlacialComponents.Controls.GLColumn glColumn1 = new GlacialComponents.Controls.GLColumn();
             GlacialComponents.Controls.GLColumn glColumn2 = new GlacialComponents.Controls.GLColumn();

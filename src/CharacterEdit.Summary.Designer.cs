@@ -1,6 +1,6 @@
 namespace DalbeRa.SagaManager {
 	public partial class CharacterEdit : WeifenLuo.WinFormsUI.Docking.DockContent, IEdit<d20Lib.Character> {
-		private void InitializeComponentPart4() {
+		private void InitializeSummary() {
 			languageList.HeaderWordWrap = false;
 			languageList.HotColumnTracking = false;
 			languageList.HotItemTracking = false;

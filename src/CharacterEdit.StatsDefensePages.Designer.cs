@@ -10,7 +10,7 @@ namespace DalbeRa.SagaManager
 {
     public partial class CharacterEdit : DockContent, IEdit<Character>
     {
-        private void InitializeComponentPart2()
+        private void InitializeStatsDefensePages()
         {
             GlacialComponents.Controls.GLColumn glColumn1 = new GlacialComponents.Controls.GLColumn();
             GlacialComponents.Controls.GLColumn glColumn2 = new GlacialComponents.Controls.GLColumn();
