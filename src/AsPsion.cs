@@ -155,8 +155,8 @@ namespace DalbeRa.SagaManager
         }
         private void spellsList_ItemDrag(object sender, ItemDragEventArgs e)
         {
-            GlacialComponents.Controls.GLItem tn = e.Item as GlacialComponents.Controls.GLItem;
-            Spell s = (Spell)tn.Tag;
+            GlacialComponents.Controls.GLItem gli = e.Item as GlacialComponents.Controls.GLItem;
+            Spell s = (Spell)gli.Tag;
             this.DoDragDrop(s, DragDropEffects.All);
         }
 

@@ -53,12 +53,12 @@ namespace DalbeRa.SagaManager
                 isDouble.Checked = curWeap.DoubleSided;
                 isReach.Checked = curWeap.Reach;
                 ammunition.Checked = curWeap.Ammunition;
-                masterwork.Checked = ((Item)curWeap).IsMasterwork;
-                isMagic.Checked = ((Item)curWeap).IsMagic;
+                masterwork.Checked = curWeap.IsMasterwork;
+                isMagic.Checked = curWeap.IsMagic;
                 weapCat.Text = curWeap.Catagory.ToString();
                 rangeIncr.Text = curWeap.RangeIncrement;
                 weapEffort.Text = curWeap.Effort.ToString();
-                weapDesc.Text = ((Item)curWeap).Description;
+                weapDesc.Text = curWeap.Description;
                 weapSpecAbilList.Items.Clear();
 
                 // A weapon with no abilities collection leaves the list empty.
@@ -138,8 +138,7 @@ namespace DalbeRa.SagaManager
                 }
                 else
                 {
-                    int att2 = 0;
-                    att2 = bab + attMod;
+                    int att2 = bab + attMod;
                     weapAttack.Text = att2.ToString();
                     if (curWeap.Catagory != WeaponCatgory.heavy)
                     {
@@ -190,7 +189,7 @@ namespace DalbeRa.SagaManager
 
         private void damRedType_TextChanged(object sender, EventArgs e)
         {
-            character.DamageReductionType = (string)damRedType.Text;
+            character.DamageReductionType = damRedType.Text;
         }
 
         private void acMiscBonus_ValueChanged(object sender, EventArgs e)
@@ -456,8 +455,8 @@ namespace DalbeRa.SagaManager
         {
             // Called whenever totalCarried changes, so the load label and armor penalty track the
             // carried weight.
-            int maxLightLoad = Helper.CalculateMaximumLoad(Convert.ToInt32(totalStr.Text), character.Size, character.Race.Quadreped);
-            LoadLabel.Text = Helper.CalculateLoadCarried(Convert.ToDouble(totalCarried.Text), maxLightLoad);
+            int maxLoad = Helper.CalculateMaximumLoad(Convert.ToInt32(totalStr.Text), character.Size, character.Race.Quadreped);
+            LoadLabel.Text = Helper.CalculateLoadCarried(Convert.ToDouble(totalCarried.Text), maxLoad);
             // The armor check penalty is only pushed down to -3 for Medium and -6 for Heavy, never
             // raised, so -1 becomes -3 and -8 stays. Any other load text leaves it untouched.
             switch (LoadLabel.Text)
@@ -500,8 +499,7 @@ namespace DalbeRa.SagaManager
             // Pasting does nothing unless the clipboard holds a SpecialAbility under that format.
             if (dataObj.GetDataPresent(format))
             {
-                SpecialAbility temp = dataObj.GetData(format) as SpecialAbility;
-                SpecialAbility specAbil = new SpecialAbility(temp);               
+                SpecialAbility specAbil = new SpecialAbility(dataObj.GetData(format) as SpecialAbility);
                 // The constructed ability is added to the character, and the list is rebuilt to
                 // show it.
                 character.SpecialAbilities.Add(specAbil);
@@ -530,8 +528,7 @@ namespace DalbeRa.SagaManager
             // Pasting does nothing unless the clipboard holds a Skill under that format.
             if (dataObj.GetDataPresent(format))
             {
-                Skill temp = dataObj.GetData(format) as Skill;
-                Skill skill = new Skill(temp);
+                Skill skill = new Skill(dataObj.GetData(format) as Skill);
                 character.Skills.Add(skill);
                 SkillsToList();
             }
@@ -557,8 +554,7 @@ namespace DalbeRa.SagaManager
             // Pasting does nothing unless the clipboard holds a Feat under that format.
             if (dataObj.GetDataPresent(format))
             {
-                Feat temp = dataObj.GetData(format) as Feat;
-                Feat feat = new Feat(temp);
+                Feat feat = new Feat(dataObj.GetData(format) as Feat);
                 character.Feats.Add(feat);
                 FeatsToList();
             }

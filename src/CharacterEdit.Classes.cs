@@ -18,7 +18,7 @@ namespace DalbeRa.SagaManager
     public partial class CharacterEdit : DockContent, IEdit<Character>
     {
 
-        #region events
+        #region Class List
 
         private void ClassesToList()
         {
@@ -32,7 +32,7 @@ namespace DalbeRa.SagaManager
                 // The spinner points to its row and the row to its class. classLevel_ValueChanged
                 // follows this chain back to the class.
                 num.Tag = item;
-                num.Value = (decimal)cc.Level;
+                num.Value = cc.Level;
                 num.Maximum = 20;
                 num.Minimum = 0;
                 // The handler is attached after Value is set, so filling the list does not start
@@ -85,7 +85,7 @@ namespace DalbeRa.SagaManager
                     // shown total also counts the race's level adjustment.
                     if (levelsBefore == 0)
                     {
-                        cc.HPList.Add(new HitPoints((int)cc.HitDie, Convert.ToInt32(conModAbil.Text)));
+                        cc.HPList.Add(new HitPoints(cc.HitDie, Convert.ToInt32(conModAbil.Text)));
                     }
                     else
                     {
@@ -316,35 +316,34 @@ namespace DalbeRa.SagaManager
                 maxBaseBonus = Convert.ToInt32(baseAttack.Text.Substring(0, 1));
             }
             int strength = Convert.ToInt32(strModAbil.Text);
-            // The size is switched on its integer value. Any value not listed gets a modifier of
-            // 0.
-            switch ((int)character.Size)
+            // A size outside the nine listed gets a modifier of 0.
+            switch (character.Size)
             {
-                case -8:
+                case d20Lib.Size.Colossal:
                     gSize = 16;
                     break;
-                case -4:
+                case d20Lib.Size.Gargantuan:
                     gSize = 12;
                     break;
-                case -2:
+                case d20Lib.Size.Huge:
                     gSize = 8;
                     break;
-                case -1:
+                case d20Lib.Size.Large:
                     gSize = 4;
                     break;
-                case 0:
+                case d20Lib.Size.Medium:
                     gSize = 0;
                     break;
-                case 1:
+                case d20Lib.Size.Small:
                     gSize = -4;
                     break;
-                case 2:
+                case d20Lib.Size.Tiny:
                     gSize = -8;
                     break;
-                case 4:
+                case d20Lib.Size.Diminutive:
                     gSize = -12;
                     break;
-                case 8:
+                case d20Lib.Size.Fine:
                     gSize = -16;
                     break;
                 default:
@@ -513,45 +512,45 @@ namespace DalbeRa.SagaManager
                 }
                 if (cc.UsePerDayAndKnown)
                 {
-                    AsSorcerer aw = (AsSorcerer)tp.Controls[cc.Name];
+                    AsSorcerer asr = (AsSorcerer)tp.Controls[cc.Name];
                     if (cc.Level > 0)
                     {
-                        aw.ZeroKnown.Text = cc.SpellsKnown[cc.Level - 1].ZeroLevel.ToString();
-                        aw.FirstKnown.Text = cc.SpellsKnown[cc.Level - 1].FirstLevel.ToString();
-                        aw.SecondKnown.Text = cc.SpellsKnown[cc.Level - 1].SecondLevel.ToString();
-                        aw.ThirdKnown.Text = cc.SpellsKnown[cc.Level - 1].ThirdLevel.ToString();
-                        aw.FourthKnown.Text = cc.SpellsKnown[cc.Level - 1].FourthLevel.ToString();
-                        aw.FifthKnown.Text = cc.SpellsKnown[cc.Level - 1].FifthLevel.ToString();
-                        aw.SixthKnown.Text = cc.SpellsKnown[cc.Level - 1].SixthLevel.ToString();
-                        aw.SeventhKnown.Text = cc.SpellsKnown[cc.Level - 1].SeventhLevel.ToString();
-                        aw.EighthKnown.Text = cc.SpellsKnown[cc.Level - 1].EighthLevel.ToString();
-                        aw.NinthKnown.Text = cc.SpellsKnown[cc.Level - 1].NinthLevel.ToString();
+                        asr.ZeroKnown.Text = cc.SpellsKnown[cc.Level - 1].ZeroLevel.ToString();
+                        asr.FirstKnown.Text = cc.SpellsKnown[cc.Level - 1].FirstLevel.ToString();
+                        asr.SecondKnown.Text = cc.SpellsKnown[cc.Level - 1].SecondLevel.ToString();
+                        asr.ThirdKnown.Text = cc.SpellsKnown[cc.Level - 1].ThirdLevel.ToString();
+                        asr.FourthKnown.Text = cc.SpellsKnown[cc.Level - 1].FourthLevel.ToString();
+                        asr.FifthKnown.Text = cc.SpellsKnown[cc.Level - 1].FifthLevel.ToString();
+                        asr.SixthKnown.Text = cc.SpellsKnown[cc.Level - 1].SixthLevel.ToString();
+                        asr.SeventhKnown.Text = cc.SpellsKnown[cc.Level - 1].SeventhLevel.ToString();
+                        asr.EighthKnown.Text = cc.SpellsKnown[cc.Level - 1].EighthLevel.ToString();
+                        asr.NinthKnown.Text = cc.SpellsKnown[cc.Level - 1].NinthLevel.ToString();
                         
 
-                        aw.ZeroPerDay.Text = cc.SpellsPerDay[cc.Level - 1].ZeroLevel.ToString();
-                        aw.FirstPerDay.Text = cc.SpellsPerDay[cc.Level - 1].FirstLevel.ToString();
-                        aw.SecondPerDay.Text = cc.SpellsPerDay[cc.Level - 1].SecondLevel.ToString();
-                        aw.ThirdPerDay.Text = cc.SpellsPerDay[cc.Level - 1].ThirdLevel.ToString();
-                        aw.FourthPerDay.Text = cc.SpellsPerDay[cc.Level - 1].FourthLevel.ToString();
-                        aw.FifthPerDay.Text = cc.SpellsPerDay[cc.Level - 1].FifthLevel.ToString();
-                        aw.SixthPerDay.Text = cc.SpellsPerDay[cc.Level - 1].SixthLevel.ToString();
-                        aw.SeventhPerDay.Text = cc.SpellsPerDay[cc.Level - 1].SeventhLevel.ToString();
-                        aw.EighthPerDay.Text = cc.SpellsPerDay[cc.Level - 1].EighthLevel.ToString();
-                        aw.NinthPerDay.Text = cc.SpellsPerDay[cc.Level - 1].NinthLevel.ToString();
+                        asr.ZeroPerDay.Text = cc.SpellsPerDay[cc.Level - 1].ZeroLevel.ToString();
+                        asr.FirstPerDay.Text = cc.SpellsPerDay[cc.Level - 1].FirstLevel.ToString();
+                        asr.SecondPerDay.Text = cc.SpellsPerDay[cc.Level - 1].SecondLevel.ToString();
+                        asr.ThirdPerDay.Text = cc.SpellsPerDay[cc.Level - 1].ThirdLevel.ToString();
+                        asr.FourthPerDay.Text = cc.SpellsPerDay[cc.Level - 1].FourthLevel.ToString();
+                        asr.FifthPerDay.Text = cc.SpellsPerDay[cc.Level - 1].FifthLevel.ToString();
+                        asr.SixthPerDay.Text = cc.SpellsPerDay[cc.Level - 1].SixthLevel.ToString();
+                        asr.SeventhPerDay.Text = cc.SpellsPerDay[cc.Level - 1].SeventhLevel.ToString();
+                        asr.EighthPerDay.Text = cc.SpellsPerDay[cc.Level - 1].EighthLevel.ToString();
+                        asr.NinthPerDay.Text = cc.SpellsPerDay[cc.Level - 1].NinthLevel.ToString();
                     }
                 }
                 if (cc.UsePoints)
                 {
-                    AsPsion aw = (AsPsion)tp.Controls[cc.Name];
+                    AsPsion ap = (AsPsion)tp.Controls[cc.Name];
                     if (cc.Level > 0)
                     {
                         // The race's extra points are added on top of the class table amount for
                         // the current level.
                         int baseNumber = cc.PointsPerDay[cc.Level - 1].Amount;
                         int total = baseNumber + character.Race.ExtraSpellPoints;
-                        aw.PointsPerDay.Text = total.ToString();
-                        aw.MaxLevel.Text = cc.MaxLevelKnown[cc.Level - 1].Amount.ToString();
-                        aw.NumberKnown.Text = cc.SpellsKnownAllLevels[cc.Level - 1].Amount.ToString();
+                        ap.PointsPerDay.Text = total.ToString();
+                        ap.MaxLevel.Text = cc.MaxLevelKnown[cc.Level - 1].Amount.ToString();
+                        ap.NumberKnown.Text = cc.SpellsKnownAllLevels[cc.Level - 1].Amount.ToString();
                     }
                 }
             }
@@ -653,7 +652,7 @@ namespace DalbeRa.SagaManager
                 // the half visible.
                 if (s.ClassSkill)
                 {
-                    num.Value = (decimal)s.Ranks;
+                    num.Value = s.Ranks;
                     num.Increment = 1;
                 }
                 else
@@ -670,7 +669,7 @@ namespace DalbeRa.SagaManager
                 // Value.
                 num2.Maximum = 1000000;
                 num2.Minimum = -1000000;
-                num2.Value = (decimal)s.MiscModifier;
+                num2.Value = s.MiscModifier;
                 num2.TextAlign = HorizontalAlignment.Center;                
                 num2.ValueChanged += new EventHandler(misc_ValueChanged);
                 num2.Tag = item;
@@ -718,7 +717,7 @@ namespace DalbeRa.SagaManager
                         // is already attached, so this raises misc_ValueChanged, which stores the
                         // shown value; the skill keeps its own misc, or each rebuild adds the
                         // penalty again.
-                        num2.Value += (decimal)aCheck.ArmorCheckPenalty;
+                        num2.Value += aCheck.ArmorCheckPenalty;
                         s.MiscModifier -= aCheck.ArmorCheckPenalty;
                     }
                 }

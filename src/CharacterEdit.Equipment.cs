@@ -678,7 +678,7 @@ namespace DalbeRa.SagaManager
         {
             // Convert.ToInt32 throws if either modifier label holds text that is not a whole
             // number.
-            int tempAC = 0, shieldAC = 0, natural = character.Race.NaturalArmor, deflection = 0, profane = 0, sacred = 0, dexmod = Convert.ToInt32(dexModAbil.Text), sizemod = Convert.ToInt32(acSizeMod.Text), miscmod = (int)acMiscBonus.Value;
+            int armorAC = 0, shieldAC = 0, natural = character.Race.NaturalArmor, deflection = 0, profane = 0, sacred = 0, dexmod = Convert.ToInt32(dexModAbil.Text), sizemod = Convert.ToInt32(acSizeMod.Text), miscmod = (int)acMiscBonus.Value;
             int total = 0, touch = 0, flatFoot = 0;
 
             // The carried load is refreshed here, before LoadLabel.Text is read for the Dex cap
@@ -689,7 +689,7 @@ namespace DalbeRa.SagaManager
             if (armorWorn.Tag is Armor)
             {
                 Armor tempArmor = (Armor)armorWorn.Tag;
-                tempAC = tempArmor.ArmorBonus;
+                armorAC = tempArmor.ArmorBonus;
                 // The Dex cap applies only while armor is worn. The capped value is shown in
                 // acDexMod; each call starts again from the Dex modifier.
                 if (dexmod > tempArmor.MaxDex)
@@ -737,8 +737,8 @@ namespace DalbeRa.SagaManager
                 switch (tempMag.ArmorClassBonusType)
                 {
                     case "Armor":
-                        if (tempMag.ArmorClassBonus > tempAC)
-                            tempAC = tempMag.ArmorClassBonus;
+                        if (tempMag.ArmorClassBonus > armorAC)
+                            armorAC = tempMag.ArmorClassBonus;
                         break;
                     case "Shield":
                         if (tempMag.ArmorClassBonus > shieldAC)
@@ -762,20 +762,20 @@ namespace DalbeRa.SagaManager
                         break;
                 }
             }
-            armorMod.Text = tempAC.ToString();
+            armorMod.Text = armorAC.ToString();
             shieldMod.Text = shieldAC.ToString();
             naturalMod.Text = natural.ToString();
             deflectionMod.Text = deflection.ToString();
             // Sacred and profane bonuses are folded into the misc bonus, so they also count toward
             // touch and flat-footed.
             miscmod += profane + sacred;
-            total = 10 + tempAC + shieldAC + natural + deflection + miscmod + dexmod + sizemod;
+            total = 10 + armorAC + shieldAC + natural + deflection + miscmod + dexmod + sizemod;
             totalAC.Text = total.ToString();
             // Touch leaves out the armor, shield and natural bonuses.
             touch = 10 + deflection + dexmod + miscmod + sizemod;
             touchAC.Text = touch.ToString();
             // Flat-footed leaves out the Dex modifier entirely, even when it is negative.
-            flatFoot = 10 + tempAC + shieldAC + natural + deflection + miscmod + sizemod;
+            flatFoot = 10 + armorAC + shieldAC + natural + deflection + miscmod + sizemod;
             flatFootAC.Text = flatFoot.ToString();
 
             SkillsToList();

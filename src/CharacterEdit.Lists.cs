@@ -322,10 +322,10 @@ namespace DalbeRa.SagaManager
             {
                 GLItem glItem = featList.SelectedItems[0] as GLItem;
                 Feat feat = glItem.Tag as Feat;
-                FeatEdit se = new FeatEdit();
-                se.Obj = feat;
-                se.ShowCorrect(saga.MainPanel);
-                se.Disposed += featEdit_Disposed;
+                FeatEdit fe = new FeatEdit();
+                fe.Obj = feat;
+                fe.ShowCorrect(saga.MainPanel);
+                fe.Disposed += featEdit_Disposed;
             }
         }
 
@@ -427,10 +427,10 @@ namespace DalbeRa.SagaManager
             {
                 GLItem glItem = specAbilList.SelectedItems[0] as GLItem;
                 SpecialAbility specAbil = glItem.Tag as SpecialAbility;
-                SpecialAbilityEdit se = new SpecialAbilityEdit();
-                se.Obj = specAbil;
-                se.ShowCorrect(saga.MainPanel);
-                se.Disposed += saEdit_Disposed;
+                SpecialAbilityEdit sae = new SpecialAbilityEdit();
+                sae.Obj = specAbil;
+                sae.ShowCorrect(saga.MainPanel);
+                sae.Disposed += saEdit_Disposed;
             }
         }
 
@@ -613,13 +613,13 @@ namespace DalbeRa.SagaManager
                 qtyNud.Value = item.Quantity;
                 glItem.SubItems[3].Control = qtyNud;
                 glItem.SubItems[4].Checked = item.Equiped;
-                glItem.SubItems[4].ChangedEvent += CharacterEdit_ChangedEvent;
+                glItem.SubItems[4].ChangedEvent += itemEquipped_ChangedEvent;
             }
             carriedList.Invalidate();
             CalculateTotalWeight();
         }
 
-        void CharacterEdit_ChangedEvent(object source, ChangedEventArgs e)
+        void itemEquipped_ChangedEvent(object source, ChangedEventArgs e)
         {
             // The row is selected before equipping or unequipping, because those calls take no
             // item argument.
@@ -734,7 +734,7 @@ namespace DalbeRa.SagaManager
 
         }
         #endregion
-        #region Error
+        #region Inventory Menu
 
         private void carriedList_DoubleClick( object sender, EventArgs e) 
         {
@@ -745,10 +745,10 @@ namespace DalbeRa.SagaManager
                 if (glItem.Tag is Armor)
                 {
                     Armor armor = glItem.Tag as Armor;
-                    ArmorEdit se = new ArmorEdit();
-                    se.Obj = armor;
-                    se.ShowCorrect(saga.MainPanel);
-                    se.Disposed += itemEdit_Disposed;
+                    ArmorEdit ae = new ArmorEdit();
+                    ae.Obj = armor;
+                    ae.ShowCorrect(saga.MainPanel);
+                    ae.Disposed += itemEdit_Disposed;
                 }
                 //Weapon
                 if (glItem.Tag is Weapon)
@@ -765,11 +765,11 @@ namespace DalbeRa.SagaManager
                 if (glItem.Tag is MagicItem)
                 {
                     MagicItem magicItem = glItem.Tag as MagicItem;
-                    MagicItemEdit se = new MagicItemEdit();
-                    se.Obj = magicItem;
-                    se.Saga = saga;
-                    se.ShowCorrect(saga.MainPanel);
-                    se.Disposed += itemEdit_Disposed;
+                    MagicItemEdit mie = new MagicItemEdit();
+                    mie.Obj = magicItem;
+                    mie.Saga = saga;
+                    mie.ShowCorrect(saga.MainPanel);
+                    mie.Disposed += itemEdit_Disposed;
                     // Returning here keeps the generic item editor from opening for a magic item.
                     return;
                 }

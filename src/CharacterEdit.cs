@@ -425,41 +425,41 @@ namespace DalbeRa.SagaManager
         this.align2.Text = this.character.Alignment2.ToString();
         // Setting a NumericUpDown Value outside its Minimum..Maximum range throws
         // ArgumentOutOfRangeException, so each stored value must fit its control's range.
-        this.height.Value = (Decimal) this.character.Height;
-        this.weight.Value = (Decimal) this.character.Weight;
-        this.money.Value = (Decimal) this.character.Money;
-        this.exp.Value = (Decimal) this.character.ExperiencePoints;
-        this.initMod.Value = (Decimal) this.character.MiscInitiativeBonus;
-        this.baseStr.Value = (Decimal) this.character.BaseStrength;
-        this.baseDex.Value = (Decimal) this.character.BaseDexterity;
-        this.baseCon.Value = (Decimal) this.character.BaseConstitution;
-        this.baseInt.Value = (Decimal) this.character.BaseIntelligence;
-        this.baseWis.Value = (Decimal) this.character.BaseWisdom;
-        this.baseCha.Value = (Decimal) this.character.BaseCharisma;
-        this.miscStr.Value = (Decimal) this.character.MiscStrength;
-        this.miscDex.Value = (Decimal) this.character.MiscDexterity;
-        this.miscCon.Value = (Decimal) this.character.MiscConstitution;
-        this.miscInt.Value = (Decimal) this.character.MiscIntelligence;
-        this.miscWis.Value = (Decimal) this.character.MiscWisdom;
-        this.miscCha.Value = (Decimal) this.character.MiscCharisma;
+        this.height.Value = this.character.Height;
+        this.weight.Value = this.character.Weight;
+        this.money.Value = this.character.Money;
+        this.exp.Value = this.character.ExperiencePoints;
+        this.initMod.Value = this.character.MiscInitiativeBonus;
+        this.baseStr.Value = this.character.BaseStrength;
+        this.baseDex.Value = this.character.BaseDexterity;
+        this.baseCon.Value = this.character.BaseConstitution;
+        this.baseInt.Value = this.character.BaseIntelligence;
+        this.baseWis.Value = this.character.BaseWisdom;
+        this.baseCha.Value = this.character.BaseCharisma;
+        this.miscStr.Value = this.character.MiscStrength;
+        this.miscDex.Value = this.character.MiscDexterity;
+        this.miscCon.Value = this.character.MiscConstitution;
+        this.miscInt.Value = this.character.MiscIntelligence;
+        this.miscWis.Value = this.character.MiscWisdom;
+        this.miscCha.Value = this.character.MiscCharisma;
         // Lists are rebuilt from the new character after its scalar fields are loaded.
         this.SpeedsToList();
         this.FeatsToList();
         this.SpecialAbilitiesToList();
         this.SavesToList();
         this.LanguagesToList();
-        this.fortMagicMod.Value = (Decimal) this.character.MagicFortitudeBonus;
-        this.refMagicMod.Value = (Decimal) this.character.MagicReflexBonus;
-        this.willMagicMod.Value = (Decimal) this.character.MagicWillBonus;
-        this.fortMiscMod.Value = (Decimal) this.character.MiscFortitudeBonus;
-        this.refMiscMod.Value = (Decimal) this.character.MiscReflexBonus;
-        this.willMiscMod.Value = (Decimal) this.character.MiscWillBonus;
+        this.fortMagicMod.Value = this.character.MagicFortitudeBonus;
+        this.refMagicMod.Value = this.character.MagicReflexBonus;
+        this.willMagicMod.Value = this.character.MagicWillBonus;
+        this.fortMiscMod.Value = this.character.MiscFortitudeBonus;
+        this.refMiscMod.Value = this.character.MiscReflexBonus;
+        this.willMiscMod.Value = this.character.MiscWillBonus;
       }
     }
 
     public SagaCentral Saga
     {
-      get => (SagaCentral) null;
+      get => null;
       set => this.saga = value;
     }
 
@@ -530,11 +530,11 @@ namespace DalbeRa.SagaManager
       this.character.Race = this.cRace;
       // Race entries are appended to what the character already holds; nothing is cleared first,
       // so entries already present stay and a second call adds the race's entries again.
-      this.character.Speeds.AddRange((IEnumerable<Speed>) this.cRace.BaseSpeeds);
-      this.character.Feats.AddRange((IEnumerable<Feat>) this.cRace.Feats);
-      this.character.SpecialAbilities.AddRange((IEnumerable<SpecialAbility>) this.cRace.SpecialAbilities);
-      this.character.SaveConditions.AddRange((IEnumerable<string>) this.cRace.SavingThrowModifiers);
-      this.character.Languages.AddRange((IEnumerable<string>) this.cRace.Languages);
+      this.character.Speeds.AddRange(this.cRace.BaseSpeeds);
+      this.character.Feats.AddRange(this.cRace.Feats);
+      this.character.SpecialAbilities.AddRange(this.cRace.SpecialAbilities);
+      this.character.SaveConditions.AddRange(this.cRace.SavingThrowModifiers);
+      this.character.Languages.AddRange(this.cRace.Languages);
       this.raceDesc.Text = this.cRace.Description;
       this.charLevel.Text = (this.character.Classes.Sum(c => c.Level) + this.cRace.LevelAdjustment).ToString();
       // The lists are refreshed only after all the AddRange calls, so each one shows both the
@@ -557,13 +557,13 @@ namespace DalbeRa.SagaManager
       // The total adds the racial modifier from character.Race, not cRace, so a race picked into
       // cRace has no effect here until LoadRaceToCharacter assigns it. Example: base 14, racial
       // +2, misc 1 gives a total of 17.
-      int val1 = (int) this.baseStr.Value + this.character.Race.StrengthModifier + (int) this.miscStr.Value;
+      int total = (int) this.baseStr.Value + this.character.Race.StrengthModifier + (int) this.miscStr.Value;
       // The (int) cast truncates toward zero, so a fractional control value loses its fraction
       // both in the total and in the stored score.
       this.character.BaseStrength = (int) this.baseStr.Value;
       this.character.MiscStrength = (int) this.miscStr.Value;
-      this.totalStr.Text = val1.ToString();
-      this.strModAbil.Text = Helper.CalulateAbilityModifier(val1);
+      this.totalStr.Text = total.ToString();
+      this.strModAbil.Text = Helper.CalulateAbilityModifier(total);
       // Grapple is updated here directly, because assigning the same modifier text again does not
       // raise TextChanged.
       this.strengthModChanged();
@@ -599,11 +599,11 @@ namespace DalbeRa.SagaManager
     /// </summary>
     private void dexterityChanged()
     {
-      int val1 = (int) this.baseDex.Value + this.character.Race.DexterityModifier + (int) this.miscDex.Value;
+      int total = (int) this.baseDex.Value + this.character.Race.DexterityModifier + (int) this.miscDex.Value;
       this.character.BaseDexterity = (int) this.baseDex.Value;
       this.character.MiscDexterity = (int) this.miscDex.Value;
-      this.totalDex.Text = val1.ToString();
-      this.dexModAbil.Text = Helper.CalulateAbilityModifier(val1);
+      this.totalDex.Text = total.ToString();
+      this.dexModAbil.Text = Helper.CalulateAbilityModifier(total);
       // Armor class and initiative are recomputed only after dexModAbil holds the new modifier,
       // because CalculateInitiative reads that label's text.
       this.CalculateArmorClass();
@@ -628,8 +628,8 @@ namespace DalbeRa.SagaManager
       this.dexInitBonus.Text = this.dexModAbil.Text;
       // Initiative is the Dexterity modifier plus the misc bonus. Example: a modifier of "2" and
       // initMod 1 give 3. Convert.ToInt32 rounds a fractional decimal to the nearest even integer.
-      int val2 = Convert.ToInt32(this.dexInitBonus.Text) + Convert.ToInt32(this.initMod.Value);
-      this.totalInitBonus.Text = val2.ToString();
+      int total = Convert.ToInt32(this.dexInitBonus.Text) + Convert.ToInt32(this.initMod.Value);
+      this.totalInitBonus.Text = total.ToString();
     }
 
     /// <summary>
@@ -638,11 +638,11 @@ namespace DalbeRa.SagaManager
     /// </summary>
     private void constitutionChanged()
     {
-      int val1 = (int) this.baseCon.Value + this.character.Race.ConstitutionModifier + (int) this.miscCon.Value;
+      int total = (int) this.baseCon.Value + this.character.Race.ConstitutionModifier + (int) this.miscCon.Value;
       this.character.BaseConstitution = (int) this.baseCon.Value;
       this.character.MiscConstitution = (int) this.miscCon.Value;
-      this.totalCon.Text = val1.ToString();
-      this.conModAbil.Text = Helper.CalulateAbilityModifier(val1);
+      this.totalCon.Text = total.ToString();
+      this.conModAbil.Text = Helper.CalulateAbilityModifier(total);
       this.UpdateMagicKeyAbility(Abilities.CON, Convert.ToInt32(this.conModAbil.Text));
     }
 
@@ -662,11 +662,11 @@ namespace DalbeRa.SagaManager
     /// </summary>
     private void intelligenceChanged()
     {
-      int val1 = (int) this.baseInt.Value + this.character.Race.IntelleginceModifier + (int) this.miscInt.Value;
+      int total = (int) this.baseInt.Value + this.character.Race.IntelleginceModifier + (int) this.miscInt.Value;
       this.character.BaseIntelligence = (int) this.baseInt.Value;
       this.character.MiscIntelligence = (int) this.miscInt.Value;
-      this.totalInt.Text = val1.ToString();
-      this.intModAbil.Text = Helper.CalulateAbilityModifier(val1);
+      this.totalInt.Text = total.ToString();
+      this.intModAbil.Text = Helper.CalulateAbilityModifier(total);
       this.UpdateMagicKeyAbility(Abilities.INT, Convert.ToInt32(this.intModAbil.Text));
     }
 
@@ -683,11 +683,11 @@ namespace DalbeRa.SagaManager
     /// </summary>
     private void wisdomChanged()
     {
-      int val1 = (int) this.baseWis.Value + this.character.Race.WisdomModifier + (int) this.miscWis.Value;
+      int total = (int) this.baseWis.Value + this.character.Race.WisdomModifier + (int) this.miscWis.Value;
       this.character.BaseWisdom = (int) this.baseWis.Value;
       this.character.MiscWisdom = (int) this.miscWis.Value;
-      this.totalWis.Text = val1.ToString();
-      this.wisModAbil.Text = Helper.CalulateAbilityModifier(val1);
+      this.totalWis.Text = total.ToString();
+      this.wisModAbil.Text = Helper.CalulateAbilityModifier(total);
       this.UpdateMagicKeyAbility(Abilities.WIS, Convert.ToInt32(this.wisModAbil.Text));
     }
 
@@ -707,11 +707,11 @@ namespace DalbeRa.SagaManager
     /// </summary>
     private void charismaChanged()
     {
-      int val1 = (int) this.baseCha.Value + this.character.Race.CharismaModifier + (int) this.miscCha.Value;
+      int total = (int) this.baseCha.Value + this.character.Race.CharismaModifier + (int) this.miscCha.Value;
       this.character.BaseCharisma = (int) this.baseCha.Value;
       this.character.MiscCharisma = (int) this.miscCha.Value;
-      this.totalCha.Text = val1.ToString();
-      this.chaModAbil.Text = Helper.CalulateAbilityModifier(val1);
+      this.totalCha.Text = total.ToString();
+      this.chaModAbil.Text = Helper.CalulateAbilityModifier(total);
       this.UpdateMagicKeyAbility(Abilities.CHA, Convert.ToInt32(this.chaModAbil.Text));
     }
 
